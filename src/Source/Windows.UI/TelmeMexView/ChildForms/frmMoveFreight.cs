@@ -1,0 +1,661 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlTypes;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Timers;
+using System.Windows;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Serialization;
+using TelmeMex.View;
+using TelmeMex.View.CommonShared;
+using TelmeMex.View.grfx;
+using TelmeMex.View.UserControls;
+using DalteTor.TelmeMex.Presenter.ViewInterfaces;
+using DalteTor.TelmeMex.Presenters;
+using DalteTor.TelmeMex.Services.Entities;
+using DalteTor.TelmeMex.Services.IServices;
+using DalteTor.ExceptionHelper;
+
+namespace DalteTor.UI.ChildForms
+{
+    public partial class frmMoveFreight : Form, IMoveFreightview,IManifestView, ICalibrationView, IMoveHistoryView, IOSDView
+    {
+        #region Drop Location
+
+        #region BindDropLocationData
+        private void BindDropLocationData()
+        {
+
+            dgDropLocation.AutoGenerateColumns = false;
+            dgDropLocation.Rows.Clear();
+
+            dgDropAssign.AutoGenerateColumns = false;
+            dgDropAssign.Rows.Clear();
+
+            LockedDropLocation.Clear();
+
+            if (BillID != 0 && UnMaskBillNo.Length == 10)
+            {
+                string ErrorString = string.Empty;
+                int sortOrder = -1;
+                try
+                {
+                    string message = string.Empty;
+                    
+                    DataTable dtDropLocation = dtBDL;
+                    dgDropLocation.RowTemplate.Height = GridSpBayRowHeight;
+                    if(dtDropLocation !=null)
+                    {
+                        int l;
+                        dgDropLocation.Rows.Add(5);
+                        for (l = 0; l < dtDropLocation.Rows.Count; l++)
+                        {
+
+                            var stackposition = dtDropLocation.Rows[l]["STACKPOSITION"] != null ? Convert.ToInt32(dtDropLocation.Rows[l]["STACKPOSITION"]) : 0;
+                            var locationName = dtDropLocation.Rows[l]["LOCATIONDISPLAY"] != null ? dtDropLocation.Rows[l]["LOCATIONDISPLAY"].ToString().Trim() : string.Empty;
+                            var trailerNumber = dtDropLocation.Rows[l]["TRAILERNUMBER"] != null ? dtDropLocation.Rows[l]["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                            if(locationName !=string.Empty)
+                            {
+                                //non dock, which means offset added
+                                if (stackposition !=0 && locationName.Contains("TLR"))
+                                {
+                                    locationName = locationName.Substring(0, 3) + "-BAY";
+                                }
+                                else if (stackposition ==0 && trailerNumber ==string.Empty)
+                                {
+                                    locationName = locationName.Substring(0, 3) + "-BAY";
+                                }
+                            }
+                            dgDropLocation.Rows[0].Cells[l].Value = locationName != string.Empty? locationName.Substring(0, 3) : string.Empty;
+                            if(locationName.Contains("TLR"))
+                            {
+                                dgDropLocation.Rows[1].Cells[l].Value = dtDropLocation.Rows[l]["TRAILERNUMBER"] != null ?  dtDropLocation.Rows[l]["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                            }else
+                            {
+                                dgDropLocation.Rows[1].Cells[l].Value = "BAY";
+                            }
+                            
+                            dgDropLocation.Rows[2].Cells[l].Value = dtDropLocation.Rows[l]["LOADPOSITION"] != null ? dtDropLocation.Rows[l]["LOADPOSITION"].ToString().Trim() : string.Empty; ;
+                            dgDropLocation.Rows[3].Cells[l].Value = dtDropLocation.Rows[l]["FLAGDISPLAY"] != null ? dtDropLocation.Rows[l]["FLAGDISPLAY"].ToString().Trim() : string.Empty;
+                            dgDropLocation.Rows[4].Cells[l].Value = dtDropLocation.Rows[l]["USEDISPLAY"] != null ? dtDropLocation.Rows[l]["USEDISPLAY"].ToString().Trim() : string.Empty;
+
+                            if (dtDropLocation.Rows[l]["ISLOCKED"].ToString() == "Y")
+                            {
+                                AllLockedDropLocation.Add(l);
+                            }
+                            dgDropLocation.Rows[0].Cells[l].Style.Font = new Font("Microsoft Sans Serif", 20, FontStyle.Bold);
+                            dgDropLocation.Rows[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                        }
+                        LockedDropLocation = AllLockedDropLocation;
+                        dgDropLocation.ClearSelection();
+                        bool isFALocked = false;
+                        dgDropAssign.RowTemplate.Height = 65;
+                        foreach (DataRow dt in dtDropLocation.Rows)
+                        {
+                            var stackposition = dt["STACKPOSITION"] != null ? Convert.ToInt32(dt["STACKPOSITION"]) : 0;
+                            var locationName = dt["LOCATIONDISPLAY"] != null ? dt["LOCATIONDISPLAY"].ToString().Trim() : string.Empty;
+                            var trailerNumber = dt["TRAILERNUMBER"] != null ? dt["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                            if (stackposition != 0 && locationName.Contains("TLR"))
+                            {
+                                locationName = locationName.Substring(0, 3) + "-BAY";
+                            }
+                            else if (stackposition ==0 && trailerNumber == string.Empty)
+                            {
+                                locationName = locationName.Substring(0, 3) + "-BAY";
+                            }
+                            int rowIndex = dgDropAssign.Rows.Add();
+                            dgDropAssign.Rows[rowIndex].Cells[1].Value = locationName.Length >= 3 ? locationName.Substring(0, 3) : string.Empty;
+                            if(locationName.Contains("TLR"))
+                            {
+                                dgDropAssign.Rows[rowIndex].Cells[2].Value = dt["TRAILERNUMBER"] != null ? dt["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                            }else
+                            {
+                                dgDropAssign.Rows[rowIndex].Cells[2].Value = "BAY";
+                            }
+                            
+                            dgDropAssign.Rows[rowIndex].Cells[3].Value = dt["LOADPOSITION"] != null ? dt["LOADPOSITION"].ToString().Trim() : string.Empty;
+                            dgDropAssign.Rows[rowIndex].Cells[6].Value = dt["USEDISPLAY"] != null ? dt["USEDISPLAY"].ToString().Trim() : string.Empty;
+                            sortOrder = dt["sortOrder"] != null ? Convert.ToInt32(dt["sortOrder"].ToString()) : -1;
+                            if (sortOrder == 1 || dt["ISLOCKED"].ToString() == "Y")
+                            {
+                                dgDropAssign.Rows[rowIndex].Cells[1].Style.Font = new Font("Microsoft Sans Serif", 28, FontStyle.Bold);
+
+                            }
+                            if (dt["ISLOCKED"].ToString() == "Y")
+                            {
+                                dgDropAssign.Rows[rowIndex].DefaultCellStyle.BackColor = Color.Lime;
+                                isFALocked = true;
+                            }
+                            else
+                                dgDropAssign.Rows[rowIndex].DefaultCellStyle.BackColor = Color.White;
+                        }
+                       
+
+                        dgDropAssign.ClearSelection();
+                        btnFreightAttractLock.Visible = isFALocked ? true : false;
+                    }
+                    else
+                    {
+                        mdi.ShowMsgDialog("There is no Bill Drop Location please check if the Trailer is OPEN, if you continue you have to redirect the Bill.", "Dockworker", false, false, false);
+                    }
+                }
+                catch (DataLayerCustomException dbex)
+                {
+                    if (dbex.Errormessage.Contains("communication error"))
+                    {
+                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
+                    }
+                    else
+                    {
+                        mdi.ShowMsgDialog(dbex.Errormessage, "DataLayerCustomException", false, false, false);
+                    }
+                }
+                catch (ServiceLayerCustomException ulex)
+                {
+                    mdi.ShowMsgDialog(ulex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                }
+                catch (Exception ex)
+                {
+                    ErrorString = "ViewName: TelmeMex.View ClassType:" + this.GetType().Name + " MethodName:BindLocationData " + "Errormessage: " + ex.Message;
+                   mdi.ShowMsgDialog(ErrorString + " Please contact Help Desk.", "Dockworker", false, false, false);
+                }
+            }
+        }
+        #endregion BindDropLocationData
+
+        private DataTable GetCurrLocationDataTable()
+        {
+            return new DataTable
+            {
+                Columns = { "LocID", "CurrLocTrailer", "CurrLocHU" },
+                Rows =
+        {
+            new object[] { "026-TLR", "534156", "2" },
+            new object[] { "026-BAY", "Staged", "1" },
+            new object[] { "009-BAY", "Staged", "1" },
+            new object[] { "009-TLR", "284111", "1" },
+        }
+            };
+        }
+
+        #region BindLocationData
+        private void BindCurrLocationData()
+        {
+
+            dgCurrLocation.AutoGenerateColumns = false;
+            dgCurrLocation.Rows.Clear();
+            if (BillID != 0 && UnMaskBillNo.Length == 10)
+            {
+                string ErrorString = string.Empty;
+                try
+                {
+                    string message = string.Empty;
+                    string locationName = string.Empty;
+                    string trailerNumber = string.Empty;
+                    DataTable dtCurrLocation = dtBIL;
+                    if (dtCurrLocation != null)
+                    {
+                        TotalRecordsCurrLoc = dtCurrLocation.Rows.Count;
+                        dgCurrLocation.RowTemplate.Height = GridSpBayRowHeight;
+                        int endIndex = 0;
+                        if (startIndexCurrLoc + PageSizeCurrLoc < TotalRecordsCurrLoc)
+                        {
+                            endIndex = startIndexCurrLoc + PageSizeCurrLoc;
+                        }
+                        else
+                        {
+                            endIndex = TotalRecordsCurrLoc;
+                        }
+                        for (int i = startIndexCurrLoc; i < endIndex; i++)
+                        {
+                            int intRowID = dgCurrLocation.Rows.Add();
+                            locationName = dtCurrLocation.Rows[i]["LOCATIONDISPLAY"] != null ? dtCurrLocation.Rows[i]["LOCATIONDISPLAY"].ToString().Trim() : string.Empty;
+                            trailerNumber = dtCurrLocation.Rows[i]["TRAILERNUMBER"] != null ? dtCurrLocation.Rows[i]["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                            dgCurrLocation.Rows[intRowID].Cells[0].Value = locationName != string.Empty && locationName.Contains("TLR")  && trailerNumber.Length >= 6 ? locationName.Remove(4) + new string(trailerNumber.Reverse().Take(6).Reverse().ToArray()) : locationName;
+                            dgCurrLocation.Rows[intRowID].Cells[1].Value = dtCurrLocation.Rows[i]["TRAILERNUMBER"] != null ? dtCurrLocation.Rows[i]["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                            dgCurrLocation.Rows[intRowID].Cells[2].Value = dtCurrLocation.Rows[i]["HANDLINGUNITS"] != null ? dtCurrLocation.Rows[i]["HANDLINGUNITS"].ToString().Trim() : string.Empty;
+                            dgCurrLocation.Rows[intRowID].Cells[3].Value = dtCurrLocation.Rows[i]["LOCATIONNUMBER"] != null ? dtCurrLocation.Rows[i]["LOCATIONNUMBER"].ToString().Trim() : string.Empty;
+                            string isFinal = dtCurrLocation.Rows[i]["ISFINAL"] != null ? dtCurrLocation.Rows[i]["ISFINAL"].ToString().Trim().ToUpper() : string.Empty;
+                            if (isFinal == "Y")
+                            {
+                                dgCurrLocation.Rows[intRowID].Cells[0].Style.BackColor = Color.Lime;
+                            }
+                        }
+                        CommonMethods.SetPagination(PageSizeCurrLoc, PageIndexCurrLoc, TotalRecordsCurrLoc, this.btnCurrLocNext, this.btnCurrLocPrev);
+                    }
+                    else
+                    {
+                        lblFreightBillMsg.Visible = false;
+                        if (dgCurrLocation.RowCount <= 0)
+                        {
+                            btnNext.Enabled = false;
+                            btnBack.Enabled = false;
+                            lblFreightBillMsg.Text = "There is no pick up location(s) for this bill. Please click reset button or enter new bill. Click View button to see the current Bill location.";
+                            lblFreightBillMsg.Visible = true;
+                        }
+                    }
+                }
+                catch (DataLayerCustomException dbex)
+                {
+                    if (dbex.Errormessage.Contains("communication error"))
+                    {
+                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
+                    }
+                    else
+                    {
+                        mdi.ShowMsgDialog(dbex.Errormessage, "DataLayerCustomException", false, false, false);
+                    }
+                }
+                catch (ServiceLayerCustomException ulex)
+                {
+                    mdi.ShowMsgDialog(ulex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                }
+                catch (Exception ex)
+                {
+                    ErrorString = "ViewName: TelmeMex.View ClassType:" + this.GetType().Name + " MethodName:BindLocationData " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(ErrorString + " Please contact Help Desk.", "Dockworker", false, false, false);
+                }
+            }
+        }
+        #endregion
+        #region BindSpBayData
+        private void BindSpBayData()
+        {
+            dgSpBay.AutoGenerateColumns = false;
+            dgSpBay.Rows.Clear();
+            if (BillID != 0 && UnMaskBillNo.Length == 10)
+            {
+                string ErrorString = string.Empty;
+                try
+                {
+                    string message = string.Empty;
+                    if ((null == objLoginType) || (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWSPB == null))
+                    {
+                        objLoginType.dtRuleCodeValuesBySetDWSPB = loginPresenter.GetRuleCodeValuesBySet(objLoginType, out message, "DWSPB");
+                        SortSpBay(objLoginType.dtRuleCodeValuesBySetDWSPB);
+                    }
+                    if (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWSPB != null)
+                    {
+                        DataTable dtSpBay = objLoginType.dtRuleCodeValuesBySetDWSPB.Copy();
+                        if(dtSpBay !=null)
+                        {
+                            TotalRecordsSpBay = dtSpBay.Rows.Count;
+                            dgSpBay.RowTemplate.Height = GridSpBayRowHeight;
+                            int endIndex = 0;
+                            if (startIndexSpBay + PageSizeSpBay < TotalRecordsSpBay)
+                            {
+                                endIndex = startIndexSpBay + PageSizeSpBay;
+                            }
+                            else
+                            {
+                                endIndex = TotalRecordsSpBay;
+                            }
+                            for (int i = startIndexSpBay; i < endIndex; i++)
+                            {
+                                string valueAlpha = dtSpBay.Rows[i]["VALUEALPHA"] != null ? dtSpBay.Rows[i]["VALUEALPHA"].ToString().Trim().Substring(0, 3) : string.Empty;
+                                if (!IsDropSpBay || (IsDropSpBay && valueAlpha != "842"))
+                                {
+                                    int intRowID = dgSpBay.Rows.Add();
+                                    dgSpBay.Rows[intRowID].Cells[0].Value = dtSpBay.Rows[i]["SHORTDESCRIPTION"] != null ? dtSpBay.Rows[i]["SHORTDESCRIPTION"].ToString().Trim() : string.Empty;
+                                    dgSpBay.Rows[intRowID].Cells[1].Value = valueAlpha;
+                                }
+                            }
+                            dgSpBay.Columns["SpBayValue"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            CommonMethods.SetPagination(PageSizeSpBay, PageIndexSpBay, TotalRecordsSpBay, this.btnNextSpBay, this.btnPrevSpBay);
+                        }
+                        else if (dtSpBay.Rows[0]["CODE"].ToString() == "FMA0003")
+                        {
+                            mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
+                            //Closing the Pages so that when a new user logs in it opens the login page.
+                            TelmeMex.frmMain.CloseMoveFreightForm();
+
+                            mdi.ShutdownServer();
+                            mdi.showLogin();
+                        }
+                        else if (dtSpBay.Rows[0]["CODE"].ToString() == "FMA9999")
+                        {
+                            mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA9999").ToString(), "Dockworker", false, false, false);
+                        }
+                        else if (dtSpBay.Rows[0]["CODE"].ToString() == "FMA0007")
+                        {
+                            lblFreightBillMsg.Visible = false;
+                            if (dgCurrLocation.RowCount <= 0)
+                            {
+                                btnNext.Enabled = false;
+                                btnBack.Enabled = false;
+                                lblFreightBillMsg.Text = "There is no pick up location(s) for this bill. Please click reset button or enter new bill. Click View button to see the current Bill location.";
+                                lblFreightBillMsg.Visible = true;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
+                    }
+                }
+                catch (DataLayerCustomException dbex)
+                {
+                    if (dbex.Errormessage.Contains("communication error"))
+                    {
+                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
+                    }
+                    else
+                    {
+                        mdi.ShowMsgDialog(dbex.Errormessage, "DataLayerCustomException", false, false, false);
+                    }
+                }
+                catch (ServiceLayerCustomException ulex)
+                {
+                    mdi.ShowMsgDialog(ulex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                }
+                catch (Exception ex)
+                {
+                    ErrorString = "ViewName: TelmeMex.View ClassType:" + this.GetType().Name + " MethodName:BindSpBayData " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(ErrorString + " Please contact Help Desk.", "Dockworker", false, false, false);
+                }
+            }
+        }
+        #endregion BindSpBayData
+        #region SortSpBay
+        private DataTable SortSpBay(DataTable dtSpBay)
+        {
+            DataView dv = dtSpBay.DefaultView;
+
+            dv.Sort = "VALUEALPHA desc";
+
+            dtSpBay = dv.ToTable();
+            DataTable dt2 = dtSpBay.Copy();
+            DataRow row1 = dtSpBay.Rows[0];
+            DataRow[] row2 = dtSpBay.Select("VALUEALPHA like '812%'");
+            DataRow[] row3 = dtSpBay.Select("VALUEALPHA like '810%'");
+            dtSpBay.Rows.Remove(row1);
+            dtSpBay.Rows.Remove(row2[0]);
+            dtSpBay.Rows.Remove(row3[0]);
+            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '810%'"));
+            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '812%'"));
+            dtSpBay.Rows.Add(dt2.Rows[0].ItemArray);
+
+            return dtSpBay;
+        }
+        #endregion SortSpBay
+        private DataTable GetDropReasonDataTable()
+        {
+            return new DataTable
+            {
+                Columns =
+        {
+            "DropReason", "Type"
+        },
+                Rows =
+        {
+            new object[] { "Supervisor Request", "Alert" },
+            new object[] { "Temporary Drop", "Info" },
+            new object[] { "Location Full", "Alert" },
+            new object[] { "Trailer Not at Door", "Alert" },
+            new object[] { "Trailer Damage", "Alert" },
+            new object[] { "Location on Hold", "Info" },
+        }
+            };
+        }
+
+        #region BindDropReasonData
+        private void BindDropReasonData()
+        {
+
+            dgDropReason.AutoGenerateColumns = false;
+            dgDropReason.Rows.Clear();
+            DataTable dtDropReason = GetDropReasonDataTable(); ;
+            dgDropReason.RowTemplate.Height = GridRowHeight;
+            foreach (DataRow dr in dtDropReason.Rows)
+            {
+                int intRowID = dgDropReason.Rows.Add();
+                dgDropReason.Rows[intRowID].Cells[0].Value = dr[0];
+                dgDropReason.Rows[intRowID].Cells[1].Value = dr[1];
+
+            }
+        }
+        #endregion BindDropReasonData
+
+        #region GetRuleCodeValuesBySetDWLOD
+        private void GetRuleCodeValuesBySetDWLOD()
+        {
+            DataTable dtRuleCodeValuesBySetDWLOD = null;
+            string ErrorString = string.Empty;
+            try
+            {
+                string message = string.Empty;
+                if ((null == objLoginType) || (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWLOD == null))
+                {
+                    objLoginType.dtRuleCodeValuesBySetDWLOD = loginPresenter.GetRuleCodeValuesBySet(objLoginType, out message, "DWLOD");
+                }
+                if (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWLOD != null)
+                {
+                    dtRuleCodeValuesBySetDWLOD = objLoginType.dtRuleCodeValuesBySetDWLOD;
+
+                    foreach (DataRow dr in dtRuleCodeValuesBySetDWLOD.Rows)
+                    {
+                        var longCode = dr["LONGCODE"] != null ? dr["LONGCODE"].ToString().Trim() : string.Empty;
+                        if (longCode == "ALW-REDIRECT")
+                        {
+                            strAllowRedirect = dr["VALUEALPHA"] != null ? dr["VALUEALPHA"].ToString().Trim() : "N";
+                        }
+                        else if (longCode == "DFT-MAX-DK-SESS")
+                        {
+                            strMaxSession = dr["VALUEALPHA"] != null ? dr["VALUEALPHA"].ToString().Trim() : "N";
+                        }
+                        else if (longCode == "SHOW-MULTI-DROP")
+                        {
+                            strShowMultiDrop = dr["VALUEALPHA"] != null ? dr["VALUEALPHA"].ToString().Trim() : "N";
+                        }
+                        else if (longCode == "DEFAULT-PICKUP")
+                        {
+                            strDefaultPickUp = dr["VALUEALPHA"] != null ? dr["VALUEALPHA"].ToString().Trim() : "N";
+                        }
+                        else if (longCode == "REPEAT-DROP")
+                        {
+                            strRepeatDrop = dr["VALUEALPHA"] != null ? dr["VALUEALPHA"].ToString().Trim() : "N";
+                        }
+                        else if (longCode == "ALW-DROP-SELECT")
+                        {
+                            strAlwDropSelect = dr["VALUEALPHA"] != null ? dr["VALUEALPHA"].ToString().Trim() : "N";
+                        }
+                        else if (longCode == "PMT-CLS-MOVE")
+                        {
+                            strPmtCloseMove = dr["VALUEALPHA"] != null ? dr["VALUEALPHA"].ToString().Trim() : "N";
+                        }
+                        else if (longCode == "FA-DLY-SEC")
+                        {
+                            intFADelaySec = dr["VALUEALPHA"] == null ? 3 : Convert.ToInt16(dr["VALUEALPHA"]);
+                        }
+                    }
+                }
+            }
+            catch (DataLayerCustomException dbex)
+            {
+                if (dbex.Errormessage.Contains("communication error"))
+                {
+                    mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
+                }
+                else
+                {
+                    mdi.ShowMsgDialog(dbex.Errormessage, "DataLayerCustomException", false, false, false);
+                }
+            }
+            catch (ServiceLayerCustomException ulex)
+            {
+                mdi.ShowMsgDialog(ulex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+            }
+            catch (Exception ex)
+            {
+                ErrorString = "ViewName: TelmeMex.View ClassType:" + this.GetType().Name + " MethodName:GetRuleCodeValuesBySetDWLOD " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(ErrorString + " Please contact Help Desk.", "Dockworker", false, false, false);
+            }
+
+        }
+        #endregion GetRuleCodeValuesBySetDWLOD
+        #endregion Drop Location
+        #region Equipments
+        private void GetEquipmentDataTable()
+        {
+            string ErrorString = string.Empty;
+            try
+            {
+                string message = string.Empty;
+                int totalRecords = 0;
+                DataColumn[] primeryKey = new DataColumn[1];
+                dtEquipment = moveFreightPresenter.getMoveEquipCounts(objLoginType, out message, 1, MaxPageSize, "sortOrder", "ASC", out totalRecords, MoveID);
+                primeryKey[0] = dtEquipment.Columns["MOVEEQUIPID"];
+                dtEquipment.PrimaryKey = primeryKey;
+                if (message == "Y")
+                {
+                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues.", "Dockworker", false, false, false);
+                }
+            }
+            catch (DataLayerCustomException dbex)
+            {
+                if (dbex.Errormessage.Contains("communication error"))
+                {
+                    mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
+                }
+                else
+                {
+                    mdi.ShowMsgDialog(dbex.Errormessage, "DataLayerCustomException", false, false, false);
+                }
+            }
+            catch (ServiceLayerCustomException ulex)
+            {
+                mdi.ShowMsgDialog(ulex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+            }
+            catch (Exception ex)
+            {
+                ErrorString = "ViewName: TelmeMex.View ClassType:" + this.GetType().Name + " MethodName:BindEquipmentData " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(ErrorString + " Please contact Help Desk.", "Dockworker", false, false, false);
+            }
+        }
+        private void BindEquipmentData()
+        {
+
+            dgEquipment.AutoGenerateColumns = false;
+            dgEquipment.Rows.Clear();
+            if (MoveID != 0)
+            {
+                string message = string.Empty;
+
+
+                if (dtEquipment != null)
+                {
+                    TotalRecordsEquip = dtEquipment.Rows.Count;
+                    dgEquipment.RowTemplate.Height = 45;
+                    int endIndex = 0;
+                    if (startIndexEquip + PageSizeEquip < TotalRecordsEquip)
+                    {
+                        endIndex = startIndexEquip + PageSizeEquip;
+                    }
+                    else
+                    {
+                        endIndex = TotalRecordsEquip;
+                    }
+                    for (int i = startIndexEquip; i < endIndex; i++)
+                    {
+                        int intRowID = dgEquipment.Rows.Add();
+                        dgEquipment.Rows[intRowID].Cells[0].Value = dtEquipment.Rows[i]["SHORTDESCRIPTION"];
+                        dgEquipment.Rows[intRowID].Cells[1].Value = dtEquipment.Rows[i]["QUANTITY"];
+                        dgEquipment.Rows[intRowID].Cells[2].Value = dtEquipment.Rows[i]["MOVEEQUIPID"];
+                        dgEquipment.Rows[intRowID].Cells[4].Value = dtEquipment.Rows[i]["MOVEID"];
+                        dgEquipment.Rows[intRowID].Cells[3].Value = dtEquipment.Rows[i]["CHARUPDATETIMESTAMP"];
+                    }
+                    dgEquipment.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    CommonMethods.SetPagination(PageSizeEquip, PageIndexEquip, TotalRecordsEquip, this.btnNextEquip, this.btnPrevEquip);
+                }
+                else
+                {
+                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues.", "Dockworker", false, false, false);
+                }
+
+            }
+        }
+
+        private string GetEquipmentDetails()
+        {
+            for (int i = 0; i < dtEquipment.Rows.Count; i++)
+            {
+                EquipmentList.Add(new CodeEquipmentCount(dtEquipment.Rows[i]["MOVEEQUIPID"].ToString(), dtEquipment.Rows[i]["QUANTITY"].ToString(), dtEquipment.Rows[i]["CHARUPDATETIMESTAMP"].ToString()));
+            }
+            MoveEquipmentCount movEquipmentcnt = new MoveEquipmentCount();
+            movEquipmentcnt.Items = EquipmentList.ToArray();
+            XmlSerializer serializer = new XmlSerializer(typeof(MoveEquipmentCount));
+            XmlSerializerNamespaces nameSpace = new XmlSerializerNamespaces();
+            nameSpace.Add("", "");
+            XmlWriterSettings settings = new XmlWriterSettings();
+            settings.Encoding = new UnicodeEncoding(false, false);
+            settings.Indent = false;
+            settings.OmitXmlDeclaration = true;
+            using (StringWriter textWriter = new StringWriter())
+            {
+                using (XmlWriter xmlWriter = XmlWriter.Create(textWriter, settings))
+                {
+                    serializer.Serialize(xmlWriter, movEquipmentcnt, nameSpace);
+                }
+                return ("<?xml version='1.0' ?>" + textWriter.ToString());
+            }
+        }
+        private bool UpdateEquipmentDetails()
+        {
+            if (MoveID != 0)
+            {
+                string ErrorString = string.Empty;
+                try
+                {
+                    string ErrorMessage = "N";
+                    if (IsFinalLocation == "Y")
+                    {
+                        string EquipmentList = GetEquipmentDetails();
+                        moveFreightPresenter.UpdateMoveEquipmentCounts(objLoginType, out ErrorMessage, MoveID, EquipmentList);
+                    }
+                    if (ErrorMessage == "N")
+                    {
+                        CloseMove();
+                        return true;
+                    }
+                    else
+                    {
+                        mdi.ShowMsgDialog("Error in updating Equipment counts, please contact your supervisor.", "Dockworker", false, false, false);
+                        return false;
+                    }
+                }
+                catch (DataLayerCustomException dbex)
+                {
+                    if (dbex.Errormessage.Contains("communication error"))
+                    {
+                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
+                    }
+                    else
+                    {
+                        mdi.ShowMsgDialog(dbex.Errormessage, "DataLayerCustomException", false, false, false);
+                    }
+                    return false;
+                }
+                catch (ServiceLayerCustomException ulex)
+                {
+                    mdi.ShowMsgDialog(ulex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    return false;
+                }
+                catch (Exception ex)
+                {
+                    ErrorString = "ViewName: TelmeMex.View ClassType:" + this.GetType().Name + " MethodName:UpdateEquipmentDetails " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(ErrorString + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    return false;
+                }
+            }
+            return false;
+        }
+
+        #endregion
+    }
+}
