@@ -1,10 +1,4 @@
 using System;
-using System.Windows.Forms;
-using TelmeMex;
-using CommonHelpers.Classes;
-using TelmeMex.Entities;
-using TelmeMex.Classes;
-using TelmeMex.Services.Entities;
 
 namespace TelmeMex {
     internal static class Global {

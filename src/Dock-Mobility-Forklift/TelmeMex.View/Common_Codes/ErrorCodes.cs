@@ -11,6 +11,9 @@ namespace TelmeMex.View
     /// </summary>
     public static class ErrorCodes
     {
+        public const string FMA0002 = "FMA0002", FMA0003 = "FMA0003", FMA0004 = "FMA0004", FMA0007 = "FMA0007", FMA0008 = "FMA0008",
+            FMA0026 = "FMA0026", FMA0027 = "FMA0027", FMA0040 = "FMA0040", FMA0051 = "FMA0051", FMA0052 = "FMA0052",
+            FMA0177 = "FMA0177", FMA9997 = "FMA9997", FMA9999 = "FMA9999", NETWORKERROR = "NETWORKERROR";
         static Dictionary<string, string> str_codes; // intializing with codes
         public static Dictionary<string, string> str_values; // intializing with values which is required to put in place holders in description
         static ErrorCodes()
@@ -75,6 +78,7 @@ namespace TelmeMex.View
             str_codes.Add("FMA9997", "Unknown SQL Error. Please contact Help Desk if error continues.");
             str_codes.Add("FMA9999", "Unknown Error. Please contact Help Desk if error continues.");
             str_codes.Add("FMA9995", "Unable to communicate with the system, please try after some time.");
+            str_codes.Add("UNABLETOPERFORM", "Unable to perform your request, please try again. If this continues, please contact your supervisor.");
             str_codes.Add("NETWORKERROR", "Your request failed, please try again. If this continues, please contact your supervisor.");
             str_codes.Add("FMA0150", "Bill not in Pickup Location");
             str_codes.Add("FMA0152", "Cannot Drop to Bill Entry BAY Location - 842.");
@@ -83,6 +87,13 @@ namespace TelmeMex.View
             str_codes.Add("FMA0163", "Bill not in status (Unrated COD) for deliver. See supervisor. (FMA0163)");
             str_codes.Add("FMA0164", "Bill not in status(unrated collect) for delivery.");
             str_codes.Add("FMA0165", "Consignee status (unrated Misc) does not allow for delivery.");
+        }
+        /// <summary>
+        /// Names the layer ("VIEW") that an error text comes from.
+        /// </summary>
+        public static string SetErrorCodes(string layer)
+        {
+            return layer == "VIEW" ? "TelmeMex.View" : layer;
         }
         public static string GetErrorDescription(string code)
         {

@@ -1,0 +1,1 @@
+-- A small dock to work on.

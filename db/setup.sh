@@ -1,0 +1,35 @@
+#!/usr/bin/env bash
+# Starts the machine's PostgreSQL cluster when it is down, creates role and database edock,
+# and (re)loads db/schema.sql and db/seed.sql.
+set -euo pipefail
+here=$(cd "$(dirname "$0")" && pwd)
+
+as_postgres() {
+    if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else sudo -u postgres "$@"; fi
+}
+
+read -r version cluster status < <(pg_lsclusters --no-header | awk '{print $1, $2, $4; exit}')
+if [ -z "${version:-}" ]; then
+    version=$(ls /usr/lib/postgresql | sort -n | tail -1)
+    cluster=main
+    pg_createcluster "$version" "$cluster"
+    status=down
+fi
+if [ "$status" != online ]; then
+    pg_ctlcluster "$version" "$cluster" start
+fi
+
+as_postgres psql -q -v ON_ERROR_STOP=1 <<'SQL'
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'edock') THEN
+    CREATE ROLE edock LOGIN PASSWORD 'edock';
+  END IF;
+END $$;
+SQL
+if ! as_postgres psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'edock'" | grep -q 1; then
+    as_postgres createdb -O edock edock
+fi
+
+export PGPASSWORD=edock
+psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U edock -d edock -f "$here/schema.sql" -f "$here/seed.sql"
+echo "database edock loaded"
