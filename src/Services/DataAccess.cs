@@ -47,18 +47,57 @@ namespace DalteTor.TelmeMex.Services
             return table;
         }
 
+        /// <summary>
+        /// Runs work in one transaction: the Fill / Execute / Scalar calls it makes (on this thread) are kept together or not at all.
+        /// </summary>
+        public static T InTransaction<T>(Func<T> work)
+        {
+            if (shared != null)
+            {
+                return work();
+            }
+            NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["eDock"].ConnectionString);
+            try
+            {
+                connection.Open();
+                using (NpgsqlTransaction transaction = connection.BeginTransaction())
+                {
+                    shared = connection;
+                    T result = work();
+                    transaction.Commit();
+                    return result;
+                }
+            }
+            catch (PostgresException ex)
+            {
+                throw new DataLayerCustomException(ex.MessageText, ex);
+            }
+            catch (NpgsqlException ex)
+            {
+                throw new DataLayerCustomException("communication error: " + ex.Message, ex);
+            }
+            finally
+            {
+                shared = null;
+                connection.Dispose();
+            }
+        }
+
+        [ThreadStatic]
+        private static NpgsqlConnection shared;
+
         private static T Run<T>(string sql, object[] args, Func<NpgsqlCommand, T> work)
         {
             try
             {
-                using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["eDock"].ConnectionString))
-                using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+                using (NpgsqlConnection own = shared == null ? new NpgsqlConnection(ConfigurationManager.ConnectionStrings["eDock"].ConnectionString) : null)
+                using (NpgsqlCommand command = new NpgsqlCommand(sql, shared ?? own))
                 {
                     for (int i = 0; i < args.Length; i++)
                     {
                         command.Parameters.AddWithValue("p" + i, args[i] ?? DBNull.Value);
                     }
-                    connection.Open();
+                    own?.Open();
                     return work(command);
                 }
             }
