@@ -1,5 +1,6 @@
 -- The tables of the eDock database (the stand-in for the IBM i server).
 -- Columns are named as the screens read them; the presenters (src/Presenters) hold the rules.
+SET client_min_messages = warning;
 DROP SCHEMA IF EXISTS public CASCADE;
 CREATE SCHEMA public;
 

@@ -60,11 +60,13 @@ INSERT INTO billflag (billid, flagcodeid, isalert) VALUES
 
 -- Bill 1: 3 units on the trailer at door 5. Bill 2: held move left its 2 units on the bay at door 5.
 -- Bill 3: loaded on the trailer at door 12. Bill 4: on the bay at door 12, being moved.
+-- Bill 5 (closed, bring-back code BB1) came back to the entry bay 842.
 INSERT INTO inventory (billid, locationid, units) VALUES
     (1, 1, 3),
     (2, 2, 2),
     (3, 3, 4),
-    (4, 4, 1);
+    (4, 4, 1),
+    (5, 11, 2);
 
 INSERT INTO billdroplocation (billid, locationid, loadposition, islocked, sortorder) VALUES
     (1, 3, 'A1', 'N', 1),
