@@ -85,6 +85,9 @@ namespace TelmeMex.Tests.Presenters
             Assert.Equal(moveId, Convert.ToInt32(closed.Rows[0]["MOVEHEADERID"]));
             moves.GetBillMoveID(ref status, billId, ref open);
             Assert.Equal(0, open);
+            DataTable history = new MoveHistoryPresenter(view).getMoveHistoryByBill(ref status, 1, 100, "", "", ref total, "1230000456");
+            Assert.Equal(new[] { "PICK 005-TLR 2", "DROP 012-TLR 2", "PICK 005-TLR 1", "DROP 012-TLR 1" },
+                history.Rows.Cast<DataRow>().Select(r => r["STEP"] + " " + r["LOCATIONDISPLAY"] + " " + r["UNITQUANTITY"]));
         }
 
         [Fact]
