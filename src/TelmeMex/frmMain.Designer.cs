@@ -403,6 +403,7 @@ namespace TelmeMex
             this.TitlePicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.TitlePicture.TabIndex = 8;
             this.TitlePicture.TabStop = false;
+            this.TitlePicture.MouseUp += new System.Windows.Forms.MouseEventHandler(this.TitlePicture_MouseUp);
             // 
             // TitlePanel
             // 

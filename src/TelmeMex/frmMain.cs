@@ -4,19 +4,13 @@ using System.Windows.Forms;
 using DalteTor.TelmeMex.Services.Entities;
 using DalteTor.UI.ChildForms;
 using TelmeMex.View;
-using System.Resources;
 using DalteTor.TelmeMex.Presenters;
 using System.Net.Sockets;
 using System.Net;
 using System.Text;
 using System.Threading;
 using System.Text.RegularExpressions;
-using System.Security.Policy;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
-using DalteTor.UI.UserControls;
-using TelmeMex;
-using TelmeMex;
-using DalteTor.TelmeMex.Services.DTOs;
     
 
 namespace TelmeMex

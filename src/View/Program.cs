@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Configuration;
 using System.IO;
-using TelmeMex;
-using TelmeMex;
 using AutoUpdaterDotNET;
-using DalteTor.TelmeMex.Services.Entities;
 
 namespace TelmeMex.View
 {
