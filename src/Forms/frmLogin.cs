@@ -134,10 +134,5 @@ namespace TelmeMex
             eMessBox.HideCancelBtn = HideCancelBtn;
             return eMessBox.ShowDialog(this);
         }
-
-        private void frmLogin_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            Application.Exit();
-        }
     }
 }

@@ -11,6 +11,7 @@ using System.Text;
 using System.Threading;
 using System.Text.RegularExpressions;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
+using TelmeMex;
     
 
 namespace TelmeMex
@@ -113,6 +114,7 @@ namespace TelmeMex
                         
                         setTime();
                         tsLblFooterTime.ForeColor = System.Drawing.Color.Lime;
+                        tmrPerMin.Start();
                     }
                 }
                 else if (calIsRequired == "S")
@@ -1065,7 +1067,7 @@ namespace TelmeMex
             mdiChild = (DalteTor.UI.ChildForms.frmMoveFreight)IsFormAlreadyOpen(typeof(DalteTor.UI.ChildForms.frmMoveFreight));
             if (mdiChild != null && mdiChild.IsFinishPnlopen)
             {
-                result = ShowYesNoDialog("You are about to close a move, are you sure you want to go to History screen?", "Dockworker", false);
+                result = ShowYesNoDialog("You are about to close a move, are you sure you want to go to Priority screen?", "Dockworker", false);
             }
             else
             {
@@ -1073,7 +1075,7 @@ namespace TelmeMex
             }
             if (result == DialogResult.OK)
             {
-                ucNavigation.HistoryCheckedState = true;
+                ucNavigation.PriorityCheckedState = true;
                 frmViewPriority mdiChildss = null;
                 mdiChildss = (frmViewPriority)IsFormAlreadyOpen(typeof(frmViewPriority));
                 if (mdiChildss == null)
@@ -1649,6 +1651,7 @@ namespace TelmeMex
                         CalibrationForcedInmins = calForceInMins;
                         setTime();
                         tsLblFooterTime.ForeColor = System.Drawing.Color.Lime;
+                        tmrPerMin.Start();
                     }
                 }
             }
@@ -1693,7 +1696,7 @@ namespace TelmeMex
         private void setTime()
         {
             //this gets the future time
-            TimeSpan timeleftobj3 = DateTime.UtcNow.AddMinutes(timeLeft) - DateTime.UtcNow;
+            TimeSpan timeleftobj3 = TimeSpan.FromMinutes(timeLeft);
             int minutes;
             int hour;
             if (timeleftobj3.Days < 0)

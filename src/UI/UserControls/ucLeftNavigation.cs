@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using TelmeMex;
 using DalteTor.TelmeMex.View.Properties;
@@ -85,6 +84,7 @@ namespace UI.UserControls
             tsbViewManifest.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.UserControlButtonColor;
             tsbViewBill.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.UserControlButtonColor;
             tsbViewHistory.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.UserControlButtonColor;
+            tsbViewPriority.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.UserControlButtonColor;
             tsbLogOut.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.UserControlButtonColor;
             tbsViewMessages.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.UserControlButtonColor;
         }
@@ -118,6 +118,13 @@ namespace UI.UserControls
             set
             {
                 SetButtonBackColor(tsbViewHistory);
+            }
+        }
+        public bool PriorityCheckedState
+        {
+            set
+            {
+                SetButtonBackColor(tsbViewPriority);
             }
         }
         public bool BillCheckedState
