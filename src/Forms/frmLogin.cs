@@ -83,9 +83,15 @@ namespace TelmeMex
                     {
                         previousMain.Dispose();
                     }
+                    // Hidden first: frmMain's Load may send the driver back here (no scale answered No, forced calibration closed);
+                    // its Close() inside Load cannot keep it from showing, so it goes then.
                     frmMain fMain = new frmMain { objLoginType = objLoginType };
-                    fMain.Show();
                     Hide();
+                    fMain.Show();
+                    if (Visible)
+                    {
+                        fMain.Dispose();
+                    }
                 }
                 else
                 {
