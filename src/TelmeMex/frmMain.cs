@@ -4,19 +4,14 @@ using System.Windows.Forms;
 using DalteTor.TelmeMex.Services.Entities;
 using DalteTor.UI.ChildForms;
 using TelmeMex.View;
-using System.Resources;
 using DalteTor.TelmeMex.Presenters;
 using System.Net.Sockets;
 using System.Net;
 using System.Text;
 using System.Threading;
 using System.Text.RegularExpressions;
-using System.Security.Policy;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
-using DalteTor.UI.UserControls;
 using TelmeMex;
-using TelmeMex;
-using DalteTor.TelmeMex.Services.DTOs;
     
 
 namespace TelmeMex
@@ -119,6 +114,7 @@ namespace TelmeMex
                         
                         setTime();
                         tsLblFooterTime.ForeColor = System.Drawing.Color.Lime;
+                        tmrPerMin.Start();
                     }
                 }
                 else if (calIsRequired == "S")
@@ -1071,7 +1067,7 @@ namespace TelmeMex
             mdiChild = (DalteTor.UI.ChildForms.frmMoveFreight)IsFormAlreadyOpen(typeof(DalteTor.UI.ChildForms.frmMoveFreight));
             if (mdiChild != null && mdiChild.IsFinishPnlopen)
             {
-                result = ShowYesNoDialog("You are about to close a move, are you sure you want to go to History screen?", "Dockworker", false);
+                result = ShowYesNoDialog("You are about to close a move, are you sure you want to go to Priority screen?", "Dockworker", false);
             }
             else
             {
@@ -1079,7 +1075,7 @@ namespace TelmeMex
             }
             if (result == DialogResult.OK)
             {
-                ucNavigation.HistoryCheckedState = true;
+                ucNavigation.PriorityCheckedState = true;
                 frmViewPriority mdiChildss = null;
                 mdiChildss = (frmViewPriority)IsFormAlreadyOpen(typeof(frmViewPriority));
                 if (mdiChildss == null)
@@ -1655,6 +1651,7 @@ namespace TelmeMex
                         CalibrationForcedInmins = calForceInMins;
                         setTime();
                         tsLblFooterTime.ForeColor = System.Drawing.Color.Lime;
+                        tmrPerMin.Start();
                     }
                 }
             }
@@ -1699,7 +1696,7 @@ namespace TelmeMex
         private void setTime()
         {
             //this gets the future time
-            TimeSpan timeleftobj3 = DateTime.UtcNow.AddMinutes(timeLeft) - DateTime.UtcNow;
+            TimeSpan timeleftobj3 = TimeSpan.FromMinutes(timeLeft);
             int minutes;
             int hour;
             if (timeleftobj3.Days < 0)
