@@ -7,9 +7,7 @@ using DalteTor.TelmeMex.Services.Entities;
 using System.Drawing;
 using TelmeMex;
 using tsNumericKeypad;
-using TelmeMex.Presenter.SessionHandle;
 using System.Linq;
-using TelmeMex.Services.Entities;
 using TelmeMex.View;
 using TelmeMex.View.CommonShared;
 using System.Data;
@@ -21,7 +19,7 @@ namespace DalteTor.UI.ChildForms
         BillPresenter billPresenter;
         private int TotalRecords { get; set; }
         public int PageCount { get; set; }
-        int MaxPageSize;
+        int MaxPageSize = 500;
         private bool PoisonFlag { get; set; }
         private bool InhaleFlag { get; set; }
         private bool ConsumableFlag { get; set; }
@@ -44,8 +42,8 @@ namespace DalteTor.UI.ChildForms
         public string stdFlagsPro { get; set; }
         public string alertFlagsPro { get; set; }
         public string availAlertFlagsPro { get; set; }
-        ArrayList AllAddedFlags;
-        Hashtable AllFlags;
+        ArrayList AllAddedFlags = new ArrayList();
+        Hashtable AllFlags = new Hashtable();
         /// <summary>
         /// Method to check if BillID is Home Delivery Commodity Code.
         /// </summary>

@@ -46,7 +46,7 @@ namespace DalteTor.UI.ChildForms
         {
             if (!string.IsNullOrEmpty(txtBillNo.Text))
             {
-                mdi = (TelmeMex.frmMain)this.ParentForm;
+                mdi = (global::TelmeMex.frmMain)this.ParentForm;
                 mdi.ShowBill(txtBillNo.Text);
             }
         }
@@ -396,7 +396,7 @@ namespace DalteTor.UI.ChildForms
                     VaildateBillError = false;
                     strOverrideReviveBillLocal = strOverrideReviveBill;
                     DataTable dt = moveFreightPresenter.getBillForMove(ref strIsSuccess, UnMaskBillNo, ref strIsDataError, ref strWeightRequired, ref strFacWgtRequired, ref iMoveId, ref strBillTotalWeightRequired, ref strBillStatus, ref strOverrideReviveBillLocal);
-                    IsFormAlreadyOpen(typeof(TelmeMex.frmMain));
+                    global::TelmeMex.frmMain.IsFormAlreadyOpen(typeof(global::TelmeMex.frmMain));
                     if (strIsSuccess == "N")
                     {
                         if (dt.Rows[0]["FLAGDISPLAY"].ToString().Trim().Contains("T"))
@@ -478,7 +478,7 @@ namespace DalteTor.UI.ChildForms
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0003")
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true);
-                            TelmeMex.frmMain.CloseMoveFreightForm();
+                            global::TelmeMex.frmMain.CloseMoveFreightForm();
                             mdi.ShutdownServer();
                             mdi.showLogin();
                         }

@@ -89,7 +89,7 @@ namespace DalteTor.UI.ChildForms
                         if (dt.Rows[0]["CODE"].ToString() == "FMA0003")
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
-                            TelmeMex.frmMain.CloseMoveFreightForm();
+                            global::TelmeMex.frmMain.CloseMoveFreightForm();
                             mdi.ShutdownServer();
                             mdi.showLogin();
                         }
@@ -541,7 +541,7 @@ namespace DalteTor.UI.ChildForms
                             if (dt.Rows[0]["CODE"].ToString() == "FMA0003")
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
-                                TelmeMex.frmMain.CloseMoveFreightForm();
+                                global::TelmeMex.frmMain.CloseMoveFreightForm();
                                 mdi.ShutdownServer();
                                 mdi.showLogin();
                             }

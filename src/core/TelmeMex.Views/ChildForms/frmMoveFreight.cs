@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DalteTor.TelmeMex.Presenter.Presenters;
+using DalteTor.TelmeMex.Presenters;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
 using TelmeMex.View;
 using TelmeMex.View.CommonShared;
@@ -11,7 +11,6 @@ using System.Linq;
 using System.Drawing;
 using System.Security.Principal;
 using Microsoft.Win32;
-using TelmeMex.Services.Entities;
 using DalteTor.ExceptionHelper;
 namespace DalteTor.UI.ChildForms
 {
@@ -43,7 +42,7 @@ namespace DalteTor.UI.ChildForms
                             pnlPickupDoor.Visible = true;
                             if(pnlPickupDoor.Visible)
                             {
-                                lblPickup.BackColor = Settings.Default.FreightArrowLabelBackColorSelected;
+                                lblPickup.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.FreightArrowLabelBackColorSelected;
                             }
                             btnNext.Enabled = true;
                             btnBack.Enabled = true;
@@ -53,7 +52,7 @@ namespace DalteTor.UI.ChildForms
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
                                 //This will close the move form
-                                TelmeMex.frmMain.CloseMoveFreightForm();
+                                global::TelmeMex.frmMain.CloseMoveFreightForm();
 
                                 mdi.ShutdownServer();
                                 mdi.showLogin();
@@ -158,8 +157,8 @@ namespace DalteTor.UI.ChildForms
 
         private void OpenMaintenancePanel(bool flag, string message, string type)
         {
-            TelmeMex.frmMain frmInstance = null;
-            frmInstance = (TelmeMex.frmMain)IsFormAlreadyOpen(typeof(TelmeMex.frmMain));
+            global::TelmeMex.frmMain frmInstance = null;
+            frmInstance = (global::TelmeMex.frmMain)global::TelmeMex.frmMain.IsFormAlreadyOpen(typeof(global::TelmeMex.frmMain));
             if (frmInstance != null)
             {
                 frmInstance.pbOSDClick();
@@ -206,7 +205,7 @@ namespace DalteTor.UI.ChildForms
                     
                     foreach (var item in AllAddedFlags)
                     {
-                        DataTable dt = moveFreightPresenter.addBillFlag(objLoginType, out moveorBill, BillID, Convert.ToInt32(item), "Y", "Y");
+                        DataTable dt = moveFreightPresenter.addBillFlag(objLoginType, ref moveorBill, BillID, Convert.ToInt32(item), "Y", "Y");
                         if (moveorBill == "Y")
                         {
                             mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dt.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
@@ -308,7 +307,7 @@ namespace DalteTor.UI.ChildForms
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
 
                             //This will close the move form
-                            TelmeMex.frmMain.CloseMoveFreightForm();
+                            global::TelmeMex.frmMain.CloseMoveFreightForm();
 
                             mdi.ShutdownServer();
                             mdi.showLogin();
@@ -396,7 +395,7 @@ namespace DalteTor.UI.ChildForms
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
                             //This will close the move form
-                            TelmeMex.frmMain.CloseMoveFreightForm();
+                            global::TelmeMex.frmMain.CloseMoveFreightForm();
 
                             mdi.ShutdownServer();
                             mdi.showLogin();

@@ -16,9 +16,6 @@ namespace DalteTor.UI.ChildForms
     using System.IO.Ports;
     using System.Runtime.InteropServices.ComTypes;
     using System.Security.Principal;
-    using CommonHelpers;
-    using tsAlphaNumericKeypad;
-    using tsNumericKeypad;
 
 
     #endregion

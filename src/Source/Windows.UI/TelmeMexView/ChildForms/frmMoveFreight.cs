@@ -8,18 +8,14 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Timers;
-using System.Windows;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 using TelmeMex.View;
 using TelmeMex.View.CommonShared;
-using TelmeMex.View.grfx;
-using TelmeMex.View.UserControls;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
 using DalteTor.TelmeMex.Presenters;
 using DalteTor.TelmeMex.Services.Entities;
-using DalteTor.TelmeMex.Services.IServices;
 using DalteTor.ExceptionHelper;
 
 namespace DalteTor.UI.ChildForms
@@ -313,7 +309,7 @@ namespace DalteTor.UI.ChildForms
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
                             //Closing the Pages so that when a new user logs in it opens the login page.
-                            TelmeMex.frmMain.CloseMoveFreightForm();
+                            global::TelmeMex.frmMain.CloseMoveFreightForm();
 
                             mdi.ShutdownServer();
                             mdi.showLogin();

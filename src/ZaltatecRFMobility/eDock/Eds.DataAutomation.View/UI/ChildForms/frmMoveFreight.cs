@@ -49,7 +49,7 @@ namespace DalteTor.UI.ChildForms
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0003")
             {
                 mdi.ShowMsgDialog(global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
-                TelmeMex.frmMain.CloseMoveFreightForm();
+                global::TelmeMex.frmMain.CloseMoveFreightForm();
                 this.mdi.ShutdownServer();
                 this.mdi.showLogin();
             }
@@ -584,7 +584,6 @@ namespace DalteTor.UI.ChildForms
         {
         }
 
-        private delegate void SetTextCallback(string text);
         public void SetText(string text)
         {
 

@@ -152,7 +152,7 @@ namespace DalteTor.UI.ChildForms
                             if (dtHistory.Rows[0]["CODE"].ToString() == MovefreightViewErrorCodes.FMA0003)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(MovefreightViewErrorCodes.FMA0003).ToString(), "Dockworker", true, false, false);
-                                TelmeMex.frmMain.CloseMoveFreightForm();
+                                global::TelmeMex.frmMain.CloseMoveFreightForm();
                                 mdi.ShutdownServer();
                                 mdi.showLogin();
                             }
@@ -409,7 +409,7 @@ namespace DalteTor.UI.ChildForms
             dtDWCount = null;
             dtFCodes = null;
             Settings();
-            mdi = ((TelmeMex.frmMain) (this.ParentForm));
+            mdi = ((global::TelmeMex.frmMain) (this.ParentForm));
             objLoginType = mdi.objLoginType;
             EnablePage(PageCount);
             btnNext.Enabled = false;
@@ -678,7 +678,7 @@ namespace DalteTor.UI.ChildForms
 
                     if (objLoginType == null || null != objLoginType && objLoginType.dtRuleCodeValuesBySet == null)
                     {
-                        objLoginType.dtRuleCodeValuesBySet = loginPresenter.GetRuleCodeValuesBySet(objLoginType, ref error, VariableConstants.SPBAY);
+                        objLoginType.dtRuleCodeValuesBySet = loginPresenter.GetRuleCodeValuesBySet(objLoginType, out error, VariableConstants.SPBAY);
                         SortSpBay(objLoginType.dtRuleCodeValuesBySet);
                     }
 
@@ -701,7 +701,7 @@ namespace DalteTor.UI.ChildForms
                         else if (myTable.Rows[0]["CODE"].ToString() == MovefreightViewErrorCodes.FMA0003)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(MovefreightViewErrorCodes.FMA0003).ToString(), "Dockworker", true, false, false);
-                            TelmeMex.frmMain.CloseMoveFreightForm();
+                            global::TelmeMex.frmMain.CloseMoveFreightForm();
                             mdi.ShutdownServer();
                             mdi.showLogin();
                         }
