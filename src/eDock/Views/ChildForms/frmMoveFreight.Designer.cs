@@ -966,7 +966,6 @@ namespace DalteTor.UI.ChildForms
             // txtBillNo
             // 
             this.txtBillNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 30F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtBillNo.MaxLength = 11;
             this.txtBillNo.Location = new System.Drawing.Point(20, 45);
             this.txtBillNo.Name = "txtBillNo";
             this.txtBillNo.Size = new System.Drawing.Size(360, 62);
