@@ -390,8 +390,8 @@ namespace DalteTor.UI.ChildForms
                 if (e.RowIndex >= 0 && e.ColumnIndex == 0)
                 {
                     //sets the value of the door and for checking setting of trailer and bay
-                    string value = dgCurrLocation.SelectedCells[e.ColumnIndex].Value != null ? dgCurrLocation.SelectedCells[e.ColumnIndex].Value.ToString() : string.Empty;
-                    string locationId = dgCurrLocation.SelectedRows[0].Cells[3].Value.ToString();
+                    string value = dgCurrLocation.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null ? dgCurrLocation.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() : string.Empty;
+                    string locationId = dgCurrLocation.Rows[e.RowIndex].Cells[3].Value.ToString();
                     if (value != string.Empty)
                     {
                         value.Substring(4).Trim();
@@ -444,7 +444,7 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    string value = dgSpBay.SelectedCells[1].Value != null ? dgSpBay.SelectedCells[1].Value.ToString() : string.Empty;
+                    string value = dgSpBay.Rows[e.RowIndex].Cells[1].Value != null ? dgSpBay.Rows[e.RowIndex].Cells[1].Value.ToString() : string.Empty;
                     //checks if pickup door panel is visible or not
                     if (value != string.Empty && pnlDrop.Visible)
                     {
