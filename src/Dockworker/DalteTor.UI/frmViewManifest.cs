@@ -56,7 +56,7 @@ namespace DalteTor.UI.ChildForms
         private bool isattracted { get; set; }
 
         private int MaxPageSize = 500;
-        public TelmeMex.frmMain mdi { get; set; }
+        public global::TelmeMex.frmMain mdi { get; set; }
         public LoginType objLoginType
         {
             get

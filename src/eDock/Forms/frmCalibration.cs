@@ -9,7 +9,6 @@ using DalteTor.TelmeMex.Presenter.ViewInterfaces;
 using System.Text.RegularExpressions;
 using DalteTor.TelmeMex.Presenters;
 using TelmeMex.View.CommonShared;
-using TelmeMex.View.Views;
 using TelmeMex.View;
 using TelmeMex;
 

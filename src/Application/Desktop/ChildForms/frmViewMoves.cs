@@ -10,7 +10,7 @@ namespace DalteTor.UI.ChildForms
 {
     #region Namespace Section
 
-    using TelmeMex;
+    using global::TelmeMex;
     using TelmeMex.Presenter.ViewInterfaces;
     using TelmeMex.Presenters;
     using TelmeMex.Services.Entities;
@@ -266,7 +266,7 @@ namespace DalteTor.UI.ChildForms
 
                         if (dr == DialogResult.OK)
                         {
-                            this.moveHistoryPresenter.closeMoveUsers(ref publishValue, moveHeaderID, this.objLoginType.ProfileID);
+                            DataTable dtRelease = this.moveHistoryPresenter.closeMoveUsers(ref publishValue, moveHeaderID, this.objLoginType.ProfileID);
 
                             if (publishValue == "N")
                             {
@@ -279,14 +279,14 @@ namespace DalteTor.UI.ChildForms
                             }
                             else
                             {
-                                if (dtMoves.Rows[0]["CODE"].ToString() == "FMA0004 ") //Unable to remove User because Move isn't Active
-                                    mdi.ShowMsgDialog(global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0004 ").ToString(), "Dockworker", true, false, false);
-                                else if (dtMoves.Rows[0]["CODE"].ToString() == "FMA9999") //Logon pesistence service call should not have a Null Return
+                                if (dtRelease.Rows[0]["CODE"].ToString() == "FMA0004") //Unable to remove User because Move isn't Active
+                                    mdi.ShowMsgDialog(global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0004").ToString(), "Dockworker", true, false, false);
+                                else if (dtRelease.Rows[0]["CODE"].ToString() == "FMA9999") //Logon pesistence service call should not have a Null Return
                                     mdi.ShowMsgDialog(global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA9999").ToString(), "Dockworker", true, false, false);
-                                else if (dtMoves.Rows[0]["CODE"].ToString() == "FMA9997") //Error Connecting To Database
+                                else if (dtRelease.Rows[0]["CODE"].ToString() == "FMA9997") //Error Connecting To Database
                                     mdi.ShowMsgDialog(global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA9997").ToString(), "Dockworker", true, false, false);
                                 else
-                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtMoves.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", true, false, false);
+                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtRelease.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", true, false, false);
                             }
                         }
                     }
@@ -703,7 +703,7 @@ namespace DalteTor.UI.ChildForms
                 else
                 {
                     frmMoveFreight freightForm = null;
-                    freightForm = (frmMoveFreight)TelmeMex.frmMain.IsFormAlreadyOpen(typeof(frmMoveFreight));
+                    freightForm = (frmMoveFreight)global::TelmeMex.frmMain.IsFormAlreadyOpen(typeof(frmMoveFreight));
                     this.btnFreight.Enabled = (freightForm != null && freightForm.PageCount == 1) ? true : false;
                     this.btnBill.Enabled = true;
                     this.btnHistory.Enabled = true;
