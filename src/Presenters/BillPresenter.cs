@@ -146,7 +146,7 @@ namespace DalteTor.TelmeMex.Presenters
         public DataTable getBillsAttractedByDefinition(ref string status, int pageIndex, int pageSize, string sortColumn, string sortDirection, ref int totalRecords, int definitionId, int facilityId)
         {
             return Rows(out status, pageIndex, pageSize, sortColumn, sortDirection, out totalRecords,
-                "SELECT b.id, b.billnumber, min(d.loadposition) AS loadposition, b.consigneename AS consigneeline," +
+                "SELECT b.id, b.billnumber, coalesce(min(nullif(d.loadposition, '')), '') AS loadposition, b.consigneename AS consigneeline," +
                 " b.destinationfacilitydisplayname, " + CurrentLocationSql + " AS locationdisplay, b.flagdisplay," +
                 " b.units AS unitquantity, b.weight, b.billstatus" +
                 " FROM billdroplocation d JOIN location l ON l.id = d.locationid JOIN billview b ON b.id = d.billid" +
