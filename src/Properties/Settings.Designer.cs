@@ -75,7 +75,7 @@ namespace DalteTor.TelmeMex.View.Properties {
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("60")]
+        [global::System.Configuration.DefaultSettingValueAttribute("48")]
         public global::System.Int32 ManifestGridRowHeightLarge {
             get {
                 return ((global::System.Int32)(this["ManifestGridRowHeightLarge"]));
@@ -84,7 +84,7 @@ namespace DalteTor.TelmeMex.View.Properties {
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("40")]
+        [global::System.Configuration.DefaultSettingValueAttribute("30")]
         public global::System.Int32 ManifestGridRowHeightSmall {
             get {
                 return ((global::System.Int32)(this["ManifestGridRowHeightSmall"]));
