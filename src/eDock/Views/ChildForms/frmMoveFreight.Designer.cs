@@ -1144,7 +1144,7 @@ namespace DalteTor.UI.ChildForms
             this.colDALock.Name = "colDALock";
             this.colDALock.ReadOnly = true;
             this.colDALock.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colDALock.Width = 36;
+            this.colDALock.Width = 30;
             // 
             // colDALocation
             // 
@@ -1152,7 +1152,7 @@ namespace DalteTor.UI.ChildForms
             this.colDALocation.Name = "colDALocation";
             this.colDALocation.ReadOnly = true;
             this.colDALocation.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colDALocation.Width = 70;
+            this.colDALocation.Width = 90;
             // 
             // colDATrailer
             // 
@@ -1160,7 +1160,7 @@ namespace DalteTor.UI.ChildForms
             this.colDATrailer.Name = "colDATrailer";
             this.colDATrailer.ReadOnly = true;
             this.colDATrailer.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colDATrailer.Width = 110;
+            this.colDATrailer.Width = 100;
             // 
             // colDAPos
             // 
@@ -1168,7 +1168,7 @@ namespace DalteTor.UI.ChildForms
             this.colDAPos.Name = "colDAPos";
             this.colDAPos.ReadOnly = true;
             this.colDAPos.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colDAPos.Width = 56;
+            this.colDAPos.Width = 50;
             // 
             // colDAFlags
             // 
@@ -1176,7 +1176,7 @@ namespace DalteTor.UI.ChildForms
             this.colDAFlags.Name = "colDAFlags";
             this.colDAFlags.ReadOnly = true;
             this.colDAFlags.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colDAFlags.Width = 66;
+            this.colDAFlags.Width = 60;
             // 
             // colDAFlag
             // 
@@ -1186,7 +1186,7 @@ namespace DalteTor.UI.ChildForms
             this.colDAFlag.Name = "colDAFlag";
             this.colDAFlag.ReadOnly = true;
             this.colDAFlag.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colDAFlag.Width = 36;
+            this.colDAFlag.Width = 30;
             // 
             // colDADefinition
             // 
@@ -1202,7 +1202,7 @@ namespace DalteTor.UI.ChildForms
             this.colDATimestamp.Name = "colDATimestamp";
             this.colDATimestamp.ReadOnly = true;
             this.colDATimestamp.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colDATimestamp.Width = 150;
+            this.colDATimestamp.Width = 97;
             // 
             // lblLOBWarning
             // 
@@ -1696,7 +1696,8 @@ namespace DalteTor.UI.ChildForms
             this.rbDoorTrailer.Size = new System.Drawing.Size(130, 50);
             this.rbDoorTrailer.TabIndex = 6;
             this.rbDoorTrailer.Text = "Trailer";
-            this.rbDoorTrailer.UseVisualStyleBackColor = true;
+            this.rbDoorTrailer.BackColor = System.Drawing.SystemColors.Desktop;
+            this.rbDoorTrailer.ForeColor = System.Drawing.SystemColors.HighlightText;
             this.rbDoorTrailer.CheckedChanged += new System.EventHandler(this.rbDoorTrailer_CheckedChanged);
             // 
             // rbDoorBay

@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using DalteTor.UI.ChildForms;
+using Npgsql;
+using Xunit;
+
+namespace TelmeMex.Tests.Screens
+{
+    /// <summary>
+    /// The Move Freight wizard as frmMain hosts it, driven through its own handlers: bill 123-0000456
+    /// (3 HU on trailer 005, suggested drops 012 trailer then 012 bay) on the seeded dock.
+    /// </summary>
+    public class MoveFreightScreenTests : Shell
+    {
+        private static frmMoveFreight Wizard
+        {
+            get { return Application.OpenForms.OfType<frmMoveFreight>().Single(); }
+        }
+
+        /// <summary>
+        /// Logs Juan in on FL101, opens Move Freight and types the bill: it is masked, validated, its drop
+        /// suggestions shown on the freight-attract page, which moves on to the pickup page by itself.
+        /// </summary>
+        private frmMoveFreight TypeBill(string billNo = "1230000456")
+        {
+            LogInAs();
+            Main.ShowMoveFreight();
+            Find<TextBox>(Wizard, "txtBillNo").Text = billNo;
+            Until(() => Wizard.PageCount == 3);
+            Assert.Equal("123-0000456", Find<TextBox>(Wizard, "txtBillNo").Text);
+            Assert.Equal("123-0000456", Find<Label>(Wizard, "lblBillNoHeader").Text);
+            DataGridView drops = Find<DataGridView>(Wizard, "dgDropAssign");
+            Assert.Equal(new[] { "012 284111", "012 BAY" }, drops.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value));
+            Assert.Equal("005", Find<TextBox>(Wizard, "txtPickupDoor").Text);
+            return Wizard;
+        }
+
+        private static void Next(int page)
+        {
+            Find<Button>(Wizard, "btnNext").PerformClick();
+            Until(() => Wizard.PageCount == page);
+        }
+
+        /// <summary>
+        /// Picks up at door 005, counts the units and takes the scale's weight, which moves on to the drop page.
+        /// </summary>
+        private static void PickUpAndWeigh(int units, string scale)
+        {
+            Next(4);
+            for (int i = 1; i < units; i++)
+            {
+                Find<Button>(Wizard, "btnAddUnit").PerformClick();
+            }
+            Wizard.SetText(scale);
+            Until(() => Wizard.PageCount == 5);
+        }
+
+        private static void Until(Func<bool> done, int milliseconds = 60000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Pump(50);
+            }
+            Assert.True(done());
+        }
+
+        /// <summary>
+        /// The rows of a query on the dock's database, columns joined by spaces and rows by semicolons.
+        /// </summary>
+        private static string Query(string sql)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["eDock"].ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+            {
+                connection.Open();
+                using (NpgsqlDataReader reader = command.ExecuteReader())
+                {
+                    List<string> rows = new List<string>();
+                    while (reader.Read())
+                    {
+                        rows.Add(string.Join(" ", Enumerable.Range(0, reader.FieldCount).Select(i => reader.GetValue(i))));
+                    }
+                    return string.Join(";", rows);
+                }
+            }
+        }
+
+        private const string BillUnits = "SELECT l.doornumber, l.locationtype, i.units FROM inventory i JOIN location l ON l.id = i.locationid WHERE i.billid = 1 ORDER BY l.id";
+        private const string BillMoves = "SELECT movestatus FROM move WHERE billid = 1 ORDER BY id";
+
+        [Fact]
+        public void ABillIsMovedEndToEndAndTheMoveClosed()
+        {
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                TypeBill();
+                PickUpAndWeigh(3, " G    1234 LB");
+                Assert.Equal("Wgt 1234 - HU 3", Find<Label>(Wizard, "lblDropWtAndHU").Text);
+                Find<TextBox>(Wizard, "txtDoorNo").Text = "012";
+                Find<Button>(Wizard, "btnNext").PerformClick();
+                Until(() => Wizard.IsFinishPnlopen);
+                Assert.Equal("12 T 3", Query(BillUnits));
+
+                Find<Button>(Wizard, "btnOKFinish").PerformClick();
+                Until(() => Query(BillMoves) == "CLOSE");
+                Assert.Contains(dialogs.Texts, t => t.Contains("close the move to 012-TLR"));
+                Until(() => Application.OpenForms.OfType<frmMoveFreight>().Count() == 1 && Wizard.PageCount == 1 && Wizard.MoveID == 0);
+            }
+        }
+
+        [Fact]
+        public void AWrongPickupDoorIsRefusedWithItsMessage()
+        {
+            TypeBill();
+            Find<TextBox>(Wizard, "txtPickupDoor").Text = "012";
+            Find<Button>(Wizard, "btnNext").PerformClick();
+            Pump();
+            Assert.Equal(3, Wizard.PageCount);
+            Assert.Equal("Bill not in Pickup Location", Find<Label>(Wizard, "lblPickUpDoorMsg").Text);
+            Assert.Equal("5 T 3", Query(BillUnits));
+        }
+
+        [Theory]
+        [InlineData("btnHold", "HELD", "5 T 2;12 T 1")]
+        [InlineData("btnUndo", "", "5 T 3")]
+        public void NewWithAMoveInProgressHoldsOrUndoesIt(string answer, string moves, string units)
+        {
+            TypeBill();
+            PickUpAndWeigh(1, " G     400 LB");
+            Find<TextBox>(Wizard, "txtDoorNo").Text = "012";
+            Next(3);
+            Assert.NotEqual(0, Wizard.MoveID);
+
+            using (Timer press = new Timer { Interval = 100 })
+            {
+                press.Tick += (s, e) =>
+                {
+                    foreach (frmUndoMoveDialog dialog in Application.OpenForms.OfType<frmUndoMoveDialog>().ToList())
+                    {
+                        Find<Button>(dialog, answer).PerformClick();
+                    }
+                };
+                press.Start();
+                Find<Button>(Wizard, "btnNew").PerformClick();
+            }
+            Until(() => Query(BillMoves) == moves);
+            Assert.Equal(units, Query(BillUnits));
+        }
+    }
+}
