@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DalteTor.UI.ChildForms;
 using Npgsql;
@@ -150,6 +151,36 @@ namespace TelmeMex.Tests.Screens
             }
             Until(() => Query(BillMoves) == moves);
             Assert.Equal(units, Query(BillUnits));
+        }
+
+        [Fact]
+        public void AnUnknownBillIsRefusedAndTheSupervisorCanBeAlerted()
+        {
+            LogInAs();
+            Main.ShowMoveFreight();
+            Find<TextBox>(Wizard, "txtBillNo").Text = "9990000001";
+            Until(() => Find<Panel>(Wizard, "pnlSupervisorAlert").Visible);
+            Assert.Equal(1, Wizard.PageCount);
+            Assert.StartsWith("Unable to find Freight bill in the System.", Find<Label>(Wizard, "lblAlertSupervisor").Text);
+
+            Button alert = Find<Button>(Wizard, "btnAlertSupervisor");
+            Assert.True(alert.Visible);
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(alert, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            Assert.Equal("Your Supervisor has been Alerted that you have Freight with No Bill.", Find<Label>(Wizard, "lblAlertSupervisor").Text);
+        }
+
+        [Fact]
+        public void TheCountStepWantsAWeightOfAtMost6000()
+        {
+            TypeBill();
+            Next(4);
+            Find<Button>(Wizard, "btnNext").PerformClick();
+            Assert.Equal("Must Weigh", Find<Label>(Wizard, "lblCntWtMsg").Text);
+            Wizard.SetText(" G    7000 LB");
+            Pump();
+            Assert.Equal(4, Wizard.PageCount);
+            Assert.Equal("Weight should not be more than 6000.", Find<Label>(Wizard, "lblCntWtMsg").Text);
         }
     }
 }

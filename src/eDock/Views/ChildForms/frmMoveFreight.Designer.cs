@@ -1047,7 +1047,6 @@ namespace DalteTor.UI.ChildForms
             this.btnAlertSupervisor.TabIndex = 1;
             this.btnAlertSupervisor.Text = "Alert Supervisor";
             this.btnAlertSupervisor.UseVisualStyleBackColor = true;
-            this.btnAlertSupervisor.Visible = false;
             this.btnAlertSupervisor.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnAlertSupervisor_MouseUp);
             // 
             // lblFreightAttractPg3
