@@ -363,7 +363,6 @@ namespace TelmeMex
             frm.Parent = ContentPanel;
             frm.TopLevel = false;
             frm.Dock = DockStyle.Fill;
-            frm.WindowState = FormWindowState.Maximized;
             if (!frm.IsDisposed)
                 frm.Show();
             frm.BringToFront();

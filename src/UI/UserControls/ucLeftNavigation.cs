@@ -10,6 +10,8 @@ namespace UI.UserControls
         public ucLeftNavigation()
         {
             InitializeComponent();
+            // Mono's top ToolStripPanel turns the strip horizontal when it joins: its buttons beyond the first went to the overflow
+            MenuToolStrip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
             Settings();
         }
 
