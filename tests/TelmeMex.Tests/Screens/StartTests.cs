@@ -53,7 +53,7 @@ namespace TelmeMex.Tests.Screens
             using (new DialogCloser(DialogResult.OK))
                 LogInAs();
             Assert.NotNull(Main);
-            Assert.Equal("1", string.Join(",", DataAccess.Fill("SELECT profileid FROM session").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+            Assert.Equal("1", DataAccess.Scalar("SELECT string_agg(profileid::text, ',') FROM session"));
         }
 
         [Fact]
@@ -126,7 +126,7 @@ namespace TelmeMex.Tests.Screens
                 MouseUp(Find<Control>(Main, "pbScale"));
                 Assert.Contains(closer.Texts, t => t.Contains("Calibration optional"));
             }
-            frmMoveFreight wizard = ToPickup(false);
+            ToPickup(false);
             using (DialogCloser closer = new DialogCloser())
             {
                 MouseUp(Find<Control>(Main, "pbScale"));
