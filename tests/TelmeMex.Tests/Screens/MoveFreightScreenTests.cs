@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DalteTor.UI.ChildForms;
 using Npgsql;
@@ -58,16 +56,6 @@ namespace TelmeMex.Tests.Screens
             }
             Wizard.SetText(scale);
             Until(() => Wizard.PageCount == 5);
-        }
-
-        private static void Until(Func<bool> done, int milliseconds = 60000)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < milliseconds)
-            {
-                Pump(50);
-            }
-            Assert.True(done());
         }
 
         /// <summary>
@@ -165,8 +153,7 @@ namespace TelmeMex.Tests.Screens
 
             Button alert = Find<Button>(Wizard, "btnAlertSupervisor");
             Assert.True(alert.Visible);
-            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(alert, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            MouseUp(alert);
             Assert.Equal("Your Supervisor has been Alerted that you have Freight with No Bill.", Find<Label>(Wizard, "lblAlertSupervisor").Text);
         }
 

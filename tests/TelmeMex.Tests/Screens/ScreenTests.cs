@@ -154,20 +154,6 @@ namespace TelmeMex.Tests.Screens
         }
 
         /// <summary>
-        /// A tap on a control or toolstrip item whose handler listens to MouseUp.
-        /// </summary>
-        private static void MouseUp(object target)
-        {
-            Invoke(target, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-            Pump();
-        }
-
-        private static void Invoke(object target, string method, EventArgs args)
-        {
-            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(target, new object[] { args });
-        }
-
-        /// <summary>
         /// Does what is given on the first dialog of type T that opens, inside its modal loop.
         /// </summary>
         private static Timer When<T>(Action<T> act) where T : Form

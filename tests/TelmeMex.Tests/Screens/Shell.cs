@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TelmeMex.Tests.Presenters;
+using Xunit;
 
 namespace TelmeMex.Tests.Screens
 {
@@ -57,6 +59,36 @@ namespace TelmeMex.Tests.Screens
                 System.Threading.Thread.Sleep(10);
             }
             while (watch.ElapsedMilliseconds < milliseconds);
+        }
+
+        /// <summary>
+        /// A tap on a control or toolstrip item whose handler listens to MouseUp.
+        /// </summary>
+        protected static void MouseUp(object target)
+        {
+            Invoke(target, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+            Pump();
+        }
+
+        /// <summary>
+        /// Raises an event of a control the way the control itself does (its protected On... method).
+        /// </summary>
+        protected static void Invoke(object target, string method, EventArgs args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(target, new object[] { args });
+        }
+
+        /// <summary>
+        /// Lets the forms work until what is given is done (a minute at most), and asserts that it is.
+        /// </summary>
+        protected static void Until(Func<bool> done, int milliseconds = 60000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Pump(50);
+            }
+            Assert.True(done());
         }
 
         public new void Dispose()

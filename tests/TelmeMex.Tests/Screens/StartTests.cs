@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DalteTor.TelmeMex.Services;
@@ -178,18 +176,5 @@ namespace TelmeMex.Tests.Screens
         /// <summary>
         /// A tap on a control whose handler listens to MouseUp.
         /// </summary>
-        private static void MouseUp(Control control)
-        {
-            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
-            Pump();
-        }
-
-        private static void Until(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 60000)
-                Pump(50);
-            Assert.True(done());
-        }
     }
 }
