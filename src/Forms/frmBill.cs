@@ -3,12 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using TelmeMex;
-using TelmeMex.View;
 using TelmeMex.View.CommonShared;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
 using DalteTor.TelmeMex.Presenters;
 using DalteTor.TelmeMex.Services.Entities;
-using DalteTor.ExceptionHelper;
 
 namespace DalteTor.UI.ChildForms
 {
@@ -115,12 +113,11 @@ namespace DalteTor.UI.ChildForms
 
         private void GetBill(string billNumber)
         {
-            string ErrorMessage = string.Empty;
             try
             {
                 string status;
                 DataTable dtBill = billPresenter.getBillHeaderByNumber(out status, billNumber);
-                if (IsStatusOK(status, dtBill) && dtBill.Rows.Count > 0)
+                if (ScreenErrors.IsStatusOK(mdi, status, dtBill) && dtBill.Rows.Count > 0)
                 {
                     DataRow row = dtBill.Rows[0];
                     lblShipper.Text = row["SHIPPERNAME"].ToString().Trim();
@@ -147,57 +144,16 @@ namespace DalteTor.UI.ChildForms
 
                     int totalRecords;
                     dtLocations = billPresenter.getBillInventoryLocation(out status, 1, MaxPageSize, "ID", "ASC", out totalRecords, Convert.ToInt32(row["BILLHEADERID"]));
-                    if (!IsStatusOK(status, dtLocations))
+                    if (!ScreenErrors.IsStatusOK(mdi, status, dtLocations))
                     {
                         dtLocations = null;
                     }
                 }
             }
-            catch (DataLayerCustomException ex)
-            {
-                if (ex.Errormessage.Contains("communication error"))
-                {
-                    mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
-                }
-                else
-                {
-                    mdi.ShowMsgDialog(ex.Errormessage, "DataLayerCustomException", false, false, false);
-                }
-            }
-            catch (ServiceLayerCustomException serviceex)
-            {
-                mdi.ShowMsgDialog(serviceex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
-            }
             catch (Exception ex)
             {
-                ErrorMessage = "ViewName: TelmeMex.View ClassType:" + GetType().Name + " MethodName:GetBill Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(ErrorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                ScreenErrors.Show(mdi, ex, GetType().Name, "GetBill");
             }
-        }
-
-        private bool IsStatusOK(string status, DataTable dt)
-        {
-            if (status == "N")
-            {
-                return true;
-            }
-            string code = dt.Rows[0]["CODE"].ToString();
-            if (code == "FMA0003")
-            {
-                mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
-                frmMain.CloseMoveFreightForm();
-                mdi.ShutdownServer();
-                mdi.showLogin();
-            }
-            else if (code == "FMA9999" || code == "FMA9997")
-            {
-                mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(code).ToString(), "Dockworker", false, false, false);
-            }
-            else if (code != "FMA0007")
-            {
-                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dt.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
-            }
-            return false;
         }
 
         private void BindData()

@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TelmeMex;
-using TelmeMex.View;
 using TelmeMex.View.CommonShared;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
 using DalteTor.TelmeMex.Presenters;
 using DalteTor.TelmeMex.Services.Entities;
-using DalteTor.ExceptionHelper;
 
 namespace DalteTor.UI.ChildForms
 {
@@ -112,7 +110,6 @@ namespace DalteTor.UI.ChildForms
 
         private void GetHistoryDataTable(string billNumber)
         {
-            string ErrorMessage = string.Empty;
             try
             {
                 string status = string.Empty;
@@ -120,53 +117,12 @@ namespace DalteTor.UI.ChildForms
 
                 dtHistory = moveHistoryPresenter.getMoveHistoryByBill(ref status, 1, MaxPageSize, "ID", "ASC", ref totalRecords, billNumber);
 
-                if (status == "N")
-                {
-                    isError = false;
-                }
-                else
-                {
-                    isError = true;
-                    string code = dtHistory.Rows[0]["CODE"].ToString();
-                    if (code == "FMA0003")
-                    {
-                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
-                        frmMain.CloseMoveFreightForm();
-                        mdi.ShutdownServer();
-                        mdi.showLogin();
-                    }
-                    else if (code == "FMA9999" || code == "FMA9997")
-                    {
-                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(code).ToString(), "Dockworker", false, false, false);
-                    }
-                    else if (code != "FMA0007")
-                    {
-                        mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtHistory.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
-                    }
-                }
-            }
-            catch (DataLayerCustomException ex)
-            {
-                isError = true;
-                if (ex.Errormessage.Contains("communication error"))
-                {
-                    mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
-                }
-                else
-                {
-                    mdi.ShowMsgDialog(ex.Errormessage, "DataLayerCustomException", false, false, false);
-                }
-            }
-            catch (ServiceLayerCustomException serviceex)
-            {
-                isError = true;
-                mdi.ShowMsgDialog(serviceex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                isError = !ScreenErrors.IsStatusOK(mdi, status, dtHistory);
             }
             catch (Exception ex)
             {
                 isError = true;
-                ErrorMessage = "ViewName: TelmeMex.View ClassType:" + GetType().Name + " MethodName:GetHistoryDataTable Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(ErrorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                ScreenErrors.Show(mdi, ex, GetType().Name, "GetHistoryDataTable");
             }
         }
 

@@ -2,11 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TelmeMex;
-using TelmeMex.View;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
 using DalteTor.TelmeMex.Presenters;
 using DalteTor.TelmeMex.Services.Entities;
-using DalteTor.ExceptionHelper;
 
 namespace DalteTor.UI.ChildForms
 {
@@ -72,56 +70,20 @@ namespace DalteTor.UI.ChildForms
 
         private void btnMark_Click(object sender, EventArgs e)
         {
-            string ErrorMessage = string.Empty;
             try
             {
                 string status = string.Empty;
                 DataTable dt = alertPresenter.updateMessageStatus(ref status, messageID, isUndo ? "SENT" : "READ");
 
-                if (status == "N")
+                if (ScreenErrors.IsStatusOK(mdi, status, dt))
                 {
                     mdi.SetAlertCount(null);
                     mdi.ShowMessages(isUndo ? 1 : 0);
                 }
-                else
-                {
-                    string code = dt.Rows[0]["CODE"].ToString();
-                    if (code == "FMA0003")
-                    {
-                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
-                        frmMain.CloseMoveFreightForm();
-                        mdi.ShutdownServer();
-                        mdi.showLogin();
-                    }
-                    else if (code == "FMA9999" || code == "FMA9997")
-                    {
-                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(code).ToString(), "Dockworker", false, false, false);
-                    }
-                    else if (code != "FMA0007")
-                    {
-                        mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dt.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
-                    }
-                }
-            }
-            catch (DataLayerCustomException ex)
-            {
-                if (ex.Errormessage.Contains("communication error"))
-                {
-                    mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
-                }
-                else
-                {
-                    mdi.ShowMsgDialog(ex.Errormessage, "DataLayerCustomException", false, false, false);
-                }
-            }
-            catch (ServiceLayerCustomException serviceex)
-            {
-                mdi.ShowMsgDialog(serviceex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
             catch (Exception ex)
             {
-                ErrorMessage = "ViewName: TelmeMex.View ClassType:" + GetType().Name + " MethodName:btnMark_Click Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(ErrorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                ScreenErrors.Show(mdi, ex, GetType().Name, "btnMark_Click");
             }
         }
     }

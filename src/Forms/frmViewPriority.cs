@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TelmeMex;
-using TelmeMex.View;
 using TelmeMex.View.CommonShared;
 using DalteTor.TelmeMex.Presenter.ViewInterfaces;
 using DalteTor.TelmeMex.Presenters;
 using DalteTor.TelmeMex.Services.Entities;
-using DalteTor.ExceptionHelper;
 
 namespace DalteTor.UI.ChildForms
 {
@@ -87,7 +85,6 @@ namespace DalteTor.UI.ChildForms
 
         private void GetPriorityDataTable()
         {
-            string ErrorMessage = string.Empty;
             try
             {
                 string status = string.Empty;
@@ -95,53 +92,12 @@ namespace DalteTor.UI.ChildForms
 
                 dtPriority = jobPresenter.getjobsByUser(ref status, 1, MaxPageSize, "PRIORITY", "ASC", ref totalRecords, "OPEN");
 
-                if (status == "N")
-                {
-                    isError = false;
-                }
-                else
-                {
-                    isError = true;
-                    string code = dtPriority.Rows[0]["CODE"].ToString();
-                    if (code == "FMA0003")
-                    {
-                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
-                        frmMain.CloseMoveFreightForm();
-                        mdi.ShutdownServer();
-                        mdi.showLogin();
-                    }
-                    else if (code == "FMA9999" || code == "FMA9997")
-                    {
-                        mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(code).ToString(), "Dockworker", false, false, false);
-                    }
-                    else if (code != "FMA0007")
-                    {
-                        mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtPriority.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
-                    }
-                }
-            }
-            catch (DataLayerCustomException ex)
-            {
-                isError = true;
-                if (ex.Errormessage.Contains("communication error"))
-                {
-                    mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("NETWORKERROR").ToString(), "DataLayerCustomException", false, false, false);
-                }
-                else
-                {
-                    mdi.ShowMsgDialog(ex.Errormessage, "DataLayerCustomException", false, false, false);
-                }
-            }
-            catch (ServiceLayerCustomException serviceex)
-            {
-                isError = true;
-                mdi.ShowMsgDialog(serviceex.Errormessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                isError = !ScreenErrors.IsStatusOK(mdi, status, dtPriority);
             }
             catch (Exception ex)
             {
                 isError = true;
-                ErrorMessage = "ViewName: TelmeMex.View ClassType:" + GetType().Name + " MethodName:GetPriorityDataTable Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(ErrorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
+                ScreenErrors.Show(mdi, ex, GetType().Name, "GetPriorityDataTable");
             }
         }
 
