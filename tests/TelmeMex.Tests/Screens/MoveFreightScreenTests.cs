@@ -142,6 +142,27 @@ namespace TelmeMex.Tests.Screens
         }
 
         [Fact]
+        public void ABillTappedInTheManifestOpensMoveFreightOnAttractWithThatBill()
+        {
+            LogInAs();
+            MouseUp(Find<Control>(Main, "btnManifest"));
+            frmViewManifest manifest = Application.OpenForms.OfType<frmViewManifest>().Single();
+            Find<TextBox>(manifest, "txtID").Text = "12";
+            Find<RadioButton>(manifest, "rdDoor").Checked = true;
+            Pump();
+            DataGridView bills = Find<DataGridView>(manifest, "dgProNumber");
+            bills.Rows[0].Selected = true;
+            Invoke(bills, "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+            Until(() => Wizard.PageCount == 2);
+            Assert.Equal("456-0001001", Find<Label>(Wizard, "lblBillNoHeader").Text);
+            Assert.Equal("MODA TAPATIA", Find<Label>(Wizard, "lblConsigneeName").Text);
+            DataGridViewRow drop = Find<DataGridView>(Wizard, "dgDropAssign").Rows[0];
+            Assert.Equal("012 284111", drop.Cells[1].Value + " " + drop.Cells[2].Value);
+            Assert.NotNull(drop.Cells[0].Value);
+            Assert.NotNull(drop.Cells[5].Value);
+        }
+
+        [Fact]
         public void AnUnknownBillIsRefusedAndTheSupervisorCanBeAlerted()
         {
             LogInAs();

@@ -75,12 +75,13 @@ namespace DalteTor.UI.ChildForms
         public MoveFreightType objMoveFreighttype { get; set; }
 
         /// <summary>
-        /// The bill number frmMain hands over; it fills the bill box, which starts the masking and validation.
+        /// The bill number frmMain hands over (dashed, from a grid); it fills the bill box undashed, as typed or
+        /// scanned, which starts the masking and validation.
         /// </summary>
         public string BillNo
         {
             get { return txtBillNo.Text; }
-            set { txtBillNo.Text = value; }
+            set { txtBillNo.Text = value.Replace("-", ""); }
         }
 
         public bool IsFinishPnlopen { get; set; }

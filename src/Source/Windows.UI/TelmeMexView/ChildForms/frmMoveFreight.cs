@@ -106,6 +106,8 @@ namespace DalteTor.UI.ChildForms
                                 locationName = locationName.Substring(0, 3) + "-BAY";
                             }
                             int rowIndex = dgDropAssign.Rows.Add();
+                            // the lock and flag image cells stay blank (Mono draws a broken image for an empty one)
+                            dgDropAssign.Rows[rowIndex].Cells[0].Value = dgDropAssign.Rows[rowIndex].Cells[5].Value = new Bitmap(1, 1);
                             dgDropAssign.Rows[rowIndex].Cells[1].Value = locationName.Length >= 3 ? locationName.Substring(0, 3) : string.Empty;
                             if(locationName.Contains("TLR"))
                             {
