@@ -146,7 +146,7 @@ namespace TelmeMex.Tests.Screens
         {
             LogInAs();
             MouseUp(Find<Control>(Main, "btnManifest"));
-            frmViewManifest manifest = Application.OpenForms.OfType<frmViewManifest>().Single();
+            frmViewManifest manifest = Open<frmViewManifest>();
             Find<TextBox>(manifest, "txtID").Text = "12";
             Find<RadioButton>(manifest, "rdDoor").Checked = true;
             Pump();

@@ -139,12 +139,6 @@ namespace TelmeMex.Tests.Screens
             Assert.True(Login.Visible);
         }
 
-        private static T Open<T>() where T : Form
-        {
-            Pump();
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         /// <summary>
         /// A toolstrip item of a form (they are not controls).
         /// </summary>

@@ -79,6 +79,15 @@ namespace TelmeMex.Tests.Screens
         }
 
         /// <summary>
+        /// The screen of type T that is open, once the forms have handled what is queued.
+        /// </summary>
+        protected static T Open<T>() where T : Form
+        {
+            Pump();
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>
         /// Lets the forms work until what is given is done (a minute at most), and asserts that it is.
         /// </summary>
         protected static void Until(Func<bool> done, int milliseconds = 60000)
