@@ -572,15 +572,24 @@ namespace DalteTor.TelmeMex.Presenters
                     return Error(out status, "FMA0027", ex.Message);
                 }
                 int id, count;
-                foreach (XmlElement item in document.GetElementsByTagName("CodeEquipmentCount"))
+                XmlNodeList items = document.GetElementsByTagName("CodeEquipmentCount");
+                foreach (XmlElement item in items)
                 {
                     if (!int.TryParse(item.GetAttribute("EquipdID"), out id) || !int.TryParse(item.GetAttribute("Count"), out count) || count < 0)
                     {
                         return Error(out status, "FMA0027", "Invalid equipment count.");
                     }
-                    DataAccess.Execute("UPDATE moveequipment SET quantity = @p2, updatetimestamp = clock_timestamp()::timestamp WHERE id = @p0 AND moveid = @p1",
-                        id, moveId, count);
                 }
+                // every item is checked before any is written, and all are written together or not at all
+                DataAccess.InTransaction(() =>
+                {
+                    foreach (XmlElement item in items)
+                    {
+                        DataAccess.Execute("UPDATE moveequipment SET quantity = @p2, updatetimestamp = clock_timestamp()::timestamp WHERE id = @p0 AND moveid = @p1",
+                            int.Parse(item.GetAttribute("EquipdID")), moveId, int.Parse(item.GetAttribute("Count")));
+                    }
+                    return true;
+                });
                 status = "N";
                 return null;
             }

@@ -166,6 +166,7 @@ namespace DalteTor.UI.ChildForms
             {
                 Data = keypad.Data;
             }
+            keypad.Dispose();
         }
 
         #endregion For Pickup Keypad Button
@@ -190,6 +191,7 @@ namespace DalteTor.UI.ChildForms
             {
                 Data = keypad.Data;
             }
+            keypad.Dispose();
             txtRawWt.Focus();
         }
 
@@ -215,6 +217,7 @@ namespace DalteTor.UI.ChildForms
             {
                 Data = keypad.Data;
             }
+            keypad.Dispose();
         }
 
         #endregion For Weight Keypad Button
@@ -239,6 +242,7 @@ namespace DalteTor.UI.ChildForms
             {
                 Data = keypad.Data;
             }
+            keypad.Dispose();
         }
 
         #endregion Dropdoor Keypad
@@ -282,7 +286,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnPrevDropDoor_Click(object sender, EventArgs e)
         {
-            DropDoor = string.IsNullOrEmpty(txtDoorNo.Text) ? 1 : Convert.ToInt32(txtDoorNo.Text.Trim());
+            DropDoor = int.TryParse(txtDoorNo.Text.Trim(), out int door) ? door : 1;
             if (DropDoor > 1)
             {
                 --DropDoor;
@@ -298,7 +302,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnNextDropDoor_Click(object sender, EventArgs e)
         {
-            DropDoor = string.IsNullOrEmpty(txtDoorNo.Text) ? 0 : Convert.ToInt32(txtDoorNo.Text.Trim());
+            DropDoor = int.TryParse(txtDoorNo.Text.Trim(), out int door) ? door : 0;
             if (DropDoor < 999)
             {
                 ++DropDoor;
@@ -590,7 +594,7 @@ namespace DalteTor.UI.ChildForms
                 waitPeriod = "4";
             }
             int Sec = Convert.ToInt16(waitPeriod);
-            int Ms = DateTime.Now.Subtract(_lastBarCodeCharReadTime).Seconds;
+            int Ms = (int)DateTime.Now.Subtract(_lastBarCodeCharReadTime).TotalSeconds;
 
             if (Ms < Sec || txtBillNo.Text.Trim().Length < Sec)
             {
@@ -759,6 +763,7 @@ namespace DalteTor.UI.ChildForms
                     dgDropLocation.Columns[e.ColumnIndex].DefaultCellStyle.BackColor = System.Drawing.Color.Lime;
                 }
             }
+            img.Dispose();
         }
         #endregion For dgPage1 Cell Painting
 
@@ -817,6 +822,7 @@ namespace DalteTor.UI.ChildForms
             else
             {
                 txtWt.Text = "0";
+                e.Handled = true;
             }
         }
 
@@ -837,7 +843,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndexCurrLoc = (TotalRecordsCurrLoc / PageSizeCurrLoc) * PageSizeCurrLoc;
+                    startIndexCurrLoc = ((TotalRecordsCurrLoc - 1) / PageSizeCurrLoc) * PageSizeCurrLoc;
                 }
                 BindCurrLocationData();
                 this.ActiveControl = HiddenCtrl;
@@ -925,7 +931,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndexEquip = (TotalRecordsEquip / PageSizeEquip) * PageSizeEquip;
+                    startIndexEquip = ((TotalRecordsEquip - 1) / PageSizeEquip) * PageSizeEquip;
                 }
                 BindEquipmentData();
             }

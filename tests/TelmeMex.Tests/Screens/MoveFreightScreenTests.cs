@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
+using DalteTor.TelmeMex.Services;
 using DalteTor.UI.ChildForms;
+using TelmeMex.View;
 using Npgsql;
 using Xunit;
 
@@ -90,6 +92,9 @@ namespace TelmeMex.Tests.Screens
                 TypeBill();
                 PickUpAndWeigh(3, " G    1234 LB");
                 Assert.Equal("Wgt 1234 - HU 3", Find<Label>(Wizard, "lblDropWtAndHU").Text);
+                Find<TextBox>(Wizard, "txtDoorNo").Text = "BAY";
+                Find<Button>(Wizard, "btnNextDropDoor").PerformClick();
+                Assert.Equal("001", Find<TextBox>(Wizard, "txtDoorNo").Text);
                 Find<TextBox>(Wizard, "txtDoorNo").Text = "012";
                 Find<Button>(Wizard, "btnNext").PerformClick();
                 Until(() => Wizard.IsFinishPnlopen);
@@ -179,7 +184,7 @@ namespace TelmeMex.Tests.Screens
         }
 
         [Fact]
-        public void TheCountStepWantsAWeightOfAtMost6000()
+        public void TheCountStepWantsUnitsAndAWeightOfAtMost6000()
         {
             TypeBill();
             Next(4);
@@ -189,6 +194,97 @@ namespace TelmeMex.Tests.Screens
             Pump();
             Assert.Equal(4, Wizard.PageCount);
             Assert.Equal("Weight should not be more than 6000.", Find<Label>(Wizard, "lblCntWtMsg").Text);
+
+            // no units: by Next or by a weight from the scale, the driver is told and the count goes back to 1
+            TextBox units = Find<TextBox>(Wizard, "txtUnits");
+            using (DialogCloser closer = new DialogCloser())
+            {
+                units.Text = "";
+                Find<Button>(Wizard, "btnNext").PerformClick();
+                Pump();
+                units.Text = "";
+                Wizard.SetText(" G    1234 LB");
+                Pump();
+                Assert.Equal(2, closer.Texts.Count(t => t.Contains("Handling Units should not be empty or zero.")));
+            }
+            Assert.Equal("1", units.Text);
+            Assert.Equal(4, Wizard.PageCount);
+        }
+
+        [Theory]
+        [InlineData(1, 3)]
+        [InlineData(2, 1)]
+        public void ADeliveredBillMovesOnOnlyIfItIsStillValidWhenTheDriverConfirmsIt(int facility, int page)
+        {
+            DataAccess.Execute("UPDATE bill SET billstatus = 'D' WHERE id = 1");
+            LogInAs();
+            Main.ShowMoveFreight();
+            List<string> asked = new List<string>();
+            using (Timer confirm = new Timer { Interval = 100 })
+            {
+                // while the driver is asked, the bill stays here or is taken to another facility
+                confirm.Tick += (s, e) =>
+                {
+                    foreach (frmMsgDialog dialog in Application.OpenForms.OfType<frmMsgDialog>().Where(f => f.Modal).ToList())
+                    {
+                        asked.Add(Find<Label>(dialog, "lblMessage").Text);
+                        DataAccess.Execute("UPDATE bill SET currentfacilityid = @p0 WHERE id = 1", facility);
+                        dialog.DialogResult = DialogResult.OK;
+                        dialog.Close();
+                    }
+                };
+                confirm.Start();
+                Find<TextBox>(Wizard, "txtBillNo").Text = "1230000456";
+                Until(() => asked.Count > 0 && (Wizard.PageCount == 3 || Find<Label>(Wizard, "lblFreightBillMsg").Visible));
+                Pump(3000);
+            }
+            Assert.Equal(new[] { "Bill has been marked as delivered. Are you sure this is the correct bill?" }, asked);
+            Assert.Equal(page, Wizard.PageCount);
+            Assert.Equal(page == 1 ? "D" : "A", DataAccess.Scalar("SELECT billstatus FROM bill WHERE id = 1").ToString());
+            if (page == 1)
+                Assert.Equal(ErrorCodes.GetErrorDescription("FMA0032"), Find<Label>(Wizard, "lblFreightBillMsg").Text);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void TheSpecialBayButtonListsTheBaysInTheirOrderOrLogsOutALostSession(bool sessionLost)
+        {
+            TypeBill();
+            if (sessionLost)
+                DataAccess.Execute("DELETE FROM session");
+            using (DialogCloser closer = new DialogCloser())
+            {
+                MouseUp(Find<Button>(Wizard, "btnSpBayPickUp"));
+                Pump();
+                if (sessionLost)
+                {
+                    Assert.Contains(closer.Texts, t => t.Contains(ErrorCodes.GetErrorDescription("FMA0003")));
+                    Assert.True(Login.Visible);
+                    return;
+                }
+                Assert.Empty(closer.Texts);
+            }
+            DataGridView bays = Find<DataGridView>(Wizard, "dgSpBay");
+            Assert.Equal(new[] { "830 CATCH-ALL", "820 HAZMAT", "810 OS&D", "812 EXIT", "842 ENTRY" }, bays.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[0].Value));
+        }
+
+        [Fact]
+        public void AnAlertAddedToTheBillStaysShownWhenTheAlertPanelIsCancelled()
+        {
+            TypeBill();
+            Find<Button>(Wizard, "btnAlert").PerformClick();
+            using (new DialogCloser())
+                Find<Button>(Wizard, "btnPoison").PerformClick();
+            Pump();
+            Assert.Equal("Y", DataAccess.Scalar("SELECT isalert FROM billflag WHERE billid = 1 AND flagcodeid = 2").ToString());
+            PictureBox poison = Find<PictureBox>(Wizard, "pbPoison");
+            Assert.True(poison.Visible);
+
+            Find<Button>(Wizard, "btnAlert").PerformClick();
+            Find<Button>(Wizard, "btnCancel").PerformClick();
+            Assert.True(poison.Visible);
+            Assert.False(Find<Button>(Wizard, "btnPoison").Enabled);
         }
     }
 }

@@ -103,7 +103,7 @@ namespace DalteTor.UI.ChildForms
                             lblReviewWtMsg.ForeColor = Color.Blue;
                             if (dtMarkDeleteMove.Rows[0]["CODE"].ToString() == "FMA0177")
                             {
-                                string HelpMessage = dtMarkDeleteMove.Rows[0]["HELPMESSAGE"] != null ? dtMarkDeleteMove.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription("FMA0177").ToString();
+                                string HelpMessage = dtMarkDeleteMove.Rows[0]["HELPMESSAGE"] != DBNull.Value ? dtMarkDeleteMove.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription("FMA0177").ToString();
                                 mdi.ShowMsgDialog(HelpMessage, "Dockworker");
                             }
                             else
@@ -150,7 +150,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndexWeigh = (TotalRecordsWeigh / PageSizeWeigh) * PageSizeWeigh;
+                    startIndexWeigh = ((TotalRecordsWeigh - 1) / PageSizeWeigh) * PageSizeWeigh;
                 }
                 BindData(dgWeigh, btnNextWeigh, btnPrevWeigh, lblPageOnWt, lblTotalPgWt);
 
@@ -229,7 +229,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndexSpBay = (TotalRecordsSpBay / PageSizeSpBay) * PageSizeSpBay;
+                    startIndexSpBay = ((TotalRecordsSpBay - 1) / PageSizeSpBay) * PageSizeSpBay;
                 }
                 BindSpBayData();
             }
@@ -341,7 +341,7 @@ namespace DalteTor.UI.ChildForms
             {
 
                 txtWt.Text = ExtractnumericfromString(txtRawWt.Text).ToString();
-                if (Convert.ToInt32(txtUnits.Text) <= HandlingUnitsDB)
+                if (ExtractnumericfromString(txtUnits.Text) <= HandlingUnitsDB)
                 {
                     NextButtonClick();
                     doProcess();
@@ -433,9 +433,9 @@ namespace DalteTor.UI.ChildForms
                         if (dialogResult == DialogResult.OK)
                         {
                             strOverrideReviveBill = "Y";
-                            ValidateBill();
+                            bool isValidBill = ValidateBill();
                             strOverrideReviveBill = "N";
-                            return true;
+                            return isValidBill;
                         }
                         else
                         {
@@ -677,7 +677,7 @@ namespace DalteTor.UI.ChildForms
                             int indx = dgDropAssign.Rows.Add();
 
                             dgDropAssign.Rows[indx].Cells[1].Value = locationDisplay;
-                            dgDropAssign.Rows[indx].Cells[2].Value = "ABCDEFGH1234567";
+                            dgDropAssign.Rows[indx].Cells[2].Value = trailerNumber;
                             dgDropAssign.Rows[indx].Cells[3].Value = dr["LOADPOSITION"] != null ? dr["LOADPOSITION"].ToString().Trim() : string.Empty;
                             dgDropAssign.Rows[indx].Cells[4].Value = dr["FLAGDISPLAY"] != null ? dr["FLAGDISPLAY"].ToString().Trim() : string.Empty;
                             dgDropAssign.Rows[indx].Cells[6].Value = dr["USEDISPLAY"] != null ? dr["USEDISPLAY"].ToString().Trim() : string.Empty;

@@ -172,8 +172,8 @@ namespace DalteTor.UI.ChildForms
 
         public DialogResult ShowMsgDialog(string Message, string Title)
         {
-            DialogResult rslt = new frmMsgDialog(false) { DialogMessage = Message, DialogTitle = Title, BtnOKText = "YES", BtnCancelText = "NO" }.ShowDialog(this);
-            return rslt;
+            using (frmMsgDialog dialog = new frmMsgDialog(false) { DialogMessage = Message, DialogTitle = Title, BtnOKText = "YES", BtnCancelText = "NO" })
+                return dialog.ShowDialog(this);
         }
 
 
@@ -231,7 +231,7 @@ namespace DalteTor.UI.ChildForms
                                     else
                                         if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
                                         {
-                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != null ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
+                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != DBNull.Value ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
                                             lblPickUpDoorMsg.Visible = true;
                                         }
                                         else
@@ -328,7 +328,7 @@ namespace DalteTor.UI.ChildForms
                                     else
                                         if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
                                         {
-                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != null ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
+                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != DBNull.Value ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
                                             lblPickUpDoorMsg.Visible = true;
                                         }
                                         else
@@ -423,7 +423,7 @@ namespace DalteTor.UI.ChildForms
                                     else
                                         if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
                                         {
-                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != null ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
+                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != DBNull.Value ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
                                             lblPickUpDoorMsg.Visible = true;
                                         }
                                         else
@@ -469,14 +469,14 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            pbPoison.Visible = false;
-            PoisonFlag = false;
+            pbPoison.Visible = AllAddedFlags.Contains(AllFlags["X"]);
+            PoisonFlag = pbPoison.Visible;
 
-            pbInhale.Visible = false;
-            InhaleFlag = false;
+            pbInhale.Visible = AllAddedFlags.Contains(AllFlags["Y"]);
+            InhaleFlag = pbInhale.Visible;
 
-            pbConsumable.Visible = false;
-            ConsumableFlag = false;
+            pbConsumable.Visible = AllAddedFlags.Contains(AllFlags["C"]);
+            ConsumableFlag = pbConsumable.Visible;
             pnlAlerts.Visible = false;
 
             chkAlert.Checked = pnlAlerts.Visible;
@@ -561,6 +561,8 @@ namespace DalteTor.UI.ChildForms
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                             }
+                            else
+                                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                 }
                 catch (DalteTor.ExceptionHelper.DataLayerCustomException ex)
                 {

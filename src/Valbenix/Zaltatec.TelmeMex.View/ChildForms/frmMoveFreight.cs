@@ -95,40 +95,40 @@ namespace DalteTor.UI.ChildForms
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0004")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0004").ToString();
                             lblPickUpDoorMsg.Visible = true;
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0150")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0150").ToString();
                             lblPickUpDoorMsg.Visible = true;
                         }
                         else if(dt.Rows[0]["CODE"].ToString() == "FMA9999")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null ? dt.Rows[0]["HELPMESSAGE"].ToString():ErrorCodes.GetErrorDescription("FMA9999").ToString();
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value ? dt.Rows[0]["HELPMESSAGE"].ToString():ErrorCodes.GetErrorDescription("FMA9999").ToString();
                             lblPickUpDoorMsg.Visible = true;
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0035")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0035").ToString();
                             lblPickUpDoorMsg.Visible = true;
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0036")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0036").ToString();
                             lblPickUpDoorMsg.Visible = true;
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0037")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0037").ToString();
                             lblPickUpDoorMsg.Visible = true;
@@ -147,7 +147,7 @@ namespace DalteTor.UI.ChildForms
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0043")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0043").ToString();
                             lblPickUpDoorMsg.Visible = true;
@@ -233,7 +233,7 @@ namespace DalteTor.UI.ChildForms
                                 }
                                 else
                                 { //FMA0046
-                                    lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                                    lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                                 ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                                 : ErrorCodes.GetErrorDescription("FMA0046").ToString();
                                     lblPickUpDoorMsg.Visible = true;
@@ -242,14 +242,14 @@ namespace DalteTor.UI.ChildForms
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0046")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0046").ToString();
                             lblPickUpDoorMsg.Visible = true;
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0045")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0045").ToString();
                             lblPickUpDoorMsg.Visible = true;
@@ -261,7 +261,7 @@ namespace DalteTor.UI.ChildForms
                         }
                         else if (dt.Rows[0]["CODE"].ToString() == "FMA0098")
                         {
-                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                            lblPickUpDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                         ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                         : ErrorCodes.GetErrorDescription("FMA0098").ToString();
                             lblPickUpDoorMsg.Visible = true;
@@ -332,19 +332,19 @@ namespace DalteTor.UI.ChildForms
                     if (PageCount == 4 && pnlCntNwt.Visible)
                     {
                         OSDOver = " ";
-                        if (Convert.ToInt32(txtUnits.Text) >= HandlingUnitsDB)
+                        if (ExtractnumericfromString(txtUnits.Text) >= HandlingUnitsDB)
                         {
                             txtPickupDoor.Text = string.Empty;
-                            HandlingUnitsDifference = Convert.ToInt32(txtUnits.Text) - HandlingUnitsDB;
+                            HandlingUnitsDifference = ExtractnumericfromString(txtUnits.Text) - HandlingUnitsDB;
 
                         }
                         else
-                            HandlingUnitsDifference = HandlingUnitsDB - Convert.ToInt32(txtUnits.Text);
+                            HandlingUnitsDifference = HandlingUnitsDB - ExtractnumericfromString(txtUnits.Text);
 
-                        if (HandlingUnitsDifference > 0 && Convert.ToInt32(txtUnits.Text) > HandlingUnitsDB)
+                        if (HandlingUnitsDifference > 0 && ExtractnumericfromString(txtUnits.Text) > HandlingUnitsDB)
                             OSDOver = "OP-OSD-OVER";
 
-                        if (mdi.HasScale == false && Convert.ToInt32(txtWt.Text) != 0)
+                        if (mdi.HasScale == false && ExtractnumericfromString(txtWt.Text) != 0)
                         {
                             lblCntWtMsg.Text = "Scale not Calibrated.";
                             lblCntWtMsg.Visible = true;
@@ -567,7 +567,7 @@ namespace DalteTor.UI.ChildForms
                             }
                             else if (dt.Rows[0]["CODE"].ToString() == "FMA0037")
                             {
-                                lblDropDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != null
+                                lblDropDoorMsg.Text = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value
                                                           ? dt.Rows[0]["HELPMESSAGE"].ToString()
                                                           : ErrorCodes.GetErrorDescription("FMA0037").ToString();
                                 lblDropDoorMsg.Visible = true;

@@ -93,7 +93,7 @@ namespace DalteTor.UI.ChildForms
                             }
                             else if (dt.Rows[0]["CODE"].ToString() == "FMA0116")
                             {
-                                string weightErrorMessage = dt.Rows[0]["HELPMESSAGE"] != null ? dt.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription("FMA0116").ToString();
+                                string weightErrorMessage = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value ? dt.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription("FMA0116").ToString();
 
                                 DialogResult result = mdi.ShowWeightErrorDialog(weightErrorMessage, "Weight Count Error", "Return to FINISH Step");
                                 if (result == DialogResult.OK)
@@ -474,7 +474,7 @@ namespace DalteTor.UI.ChildForms
             dgBill.Rows[1].Cells[0].Value = "Wgt";
             dgBill.Rows[1].Cells[1].Value = lblPnlWt.Text;
             dgBill.Rows[1].Cells[2].Value = DetailWts;
-            dgBill.Rows[1].Cells[3].Value = Convert.ToInt32((lblPnlWt.Text).Replace(",", "")) - DetailWts;
+            dgBill.Rows[1].Cells[3].Value = ExtractnumericfromString((lblPnlWt.Text).Replace(",", "")) - DetailWts;
 
             dgBill.Rows[0].Cells[3].Style.BackColor = dgBill.Rows[0].Cells[3].Value.ToString() == "0" ? Color.Lime : Color.Yellow;
             dgBill.Rows[1].Cells[3].Style.BackColor = dgBill.Rows[1].Cells[3].Value.ToString() == "0" ? Color.Lime : Color.Yellow;

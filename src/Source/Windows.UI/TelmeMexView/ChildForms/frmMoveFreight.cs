@@ -22,6 +22,11 @@ namespace DalteTor.UI.ChildForms
 {
     public partial class frmMoveFreight : Form, IMoveFreightview,IManifestView, ICalibrationView, IMoveHistoryView, IOSDView
     {
+        // shared by every row of the drop grids, so that rebinding them makes no new image or font
+        private static readonly Bitmap BlankImage = new Bitmap(1, 1);
+        private static readonly Font DropDoorFont = new Font("Microsoft Sans Serif", 20, FontStyle.Bold);
+        private static readonly Font FirstDropFont = new Font("Microsoft Sans Serif", 28, FontStyle.Bold);
+
         #region Drop Location
 
         #region BindDropLocationData
@@ -85,7 +90,7 @@ namespace DalteTor.UI.ChildForms
                             {
                                 AllLockedDropLocation.Add(l);
                             }
-                            dgDropLocation.Rows[0].Cells[l].Style.Font = new Font("Microsoft Sans Serif", 20, FontStyle.Bold);
+                            dgDropLocation.Rows[0].Cells[l].Style.Font = DropDoorFont;
                             dgDropLocation.Rows[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                         }
                         LockedDropLocation = AllLockedDropLocation;
@@ -101,13 +106,13 @@ namespace DalteTor.UI.ChildForms
                             {
                                 locationName = locationName.Substring(0, 3) + "-BAY";
                             }
-                            else if (stackposition ==0 && trailerNumber == string.Empty)
+                            else if (stackposition ==0 && trailerNumber == string.Empty && locationName != string.Empty)
                             {
                                 locationName = locationName.Substring(0, 3) + "-BAY";
                             }
                             int rowIndex = dgDropAssign.Rows.Add();
                             // the lock and flag image cells stay blank (Mono draws a broken image for an empty one)
-                            dgDropAssign.Rows[rowIndex].Cells[0].Value = dgDropAssign.Rows[rowIndex].Cells[5].Value = new Bitmap(1, 1);
+                            dgDropAssign.Rows[rowIndex].Cells[0].Value = dgDropAssign.Rows[rowIndex].Cells[5].Value = BlankImage;
                             dgDropAssign.Rows[rowIndex].Cells[1].Value = locationName.Length >= 3 ? locationName.Substring(0, 3) : string.Empty;
                             if(locationName.Contains("TLR"))
                             {
@@ -122,7 +127,7 @@ namespace DalteTor.UI.ChildForms
                             sortOrder = dt["sortOrder"] != null ? Convert.ToInt32(dt["sortOrder"].ToString()) : -1;
                             if (sortOrder == 1 || dt["ISLOCKED"].ToString() == "Y")
                             {
-                                dgDropAssign.Rows[rowIndex].Cells[1].Style.Font = new Font("Microsoft Sans Serif", 28, FontStyle.Bold);
+                                dgDropAssign.Rows[rowIndex].Cells[1].Style.Font = FirstDropFont;
 
                             }
                             if (dt["ISLOCKED"].ToString() == "Y")
@@ -273,15 +278,16 @@ namespace DalteTor.UI.ChildForms
                 try
                 {
                     string message = string.Empty;
-                    if ((null == objLoginType) || (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWSPB == null))
+                    if (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWSPB == null)
                     {
                         objLoginType.dtRuleCodeValuesBySetDWSPB = loginPresenter.GetRuleCodeValuesBySet(objLoginType, out message, "DWSPB");
-                        SortSpBay(objLoginType.dtRuleCodeValuesBySetDWSPB);
+                        if (message == "N")
+                            objLoginType.dtRuleCodeValuesBySetDWSPB = SortSpBay(objLoginType.dtRuleCodeValuesBySetDWSPB);
                     }
                     if (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWSPB != null)
                     {
                         DataTable dtSpBay = objLoginType.dtRuleCodeValuesBySetDWSPB.Copy();
-                        if(dtSpBay !=null)
+                        if (dtSpBay.Columns.Contains("VALUEALPHA"))
                         {
                             TotalRecordsSpBay = dtSpBay.Rows.Count;
                             dgSpBay.RowTemplate.Height = GridSpBayRowHeight;
@@ -375,8 +381,8 @@ namespace DalteTor.UI.ChildForms
             dtSpBay.Rows.Remove(row1);
             dtSpBay.Rows.Remove(row2[0]);
             dtSpBay.Rows.Remove(row3[0]);
-            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '810%'"));
-            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '812%'"));
+            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '810%'")[0].ItemArray);
+            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '812%'")[0].ItemArray);
             dtSpBay.Rows.Add(dt2.Rows[0].ItemArray);
 
             return dtSpBay;
@@ -428,7 +434,7 @@ namespace DalteTor.UI.ChildForms
             try
             {
                 string message = string.Empty;
-                if ((null == objLoginType) || (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWLOD == null))
+                if (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWLOD == null)
                 {
                     objLoginType.dtRuleCodeValuesBySetDWLOD = loginPresenter.GetRuleCodeValuesBySet(objLoginType, out message, "DWLOD");
                 }

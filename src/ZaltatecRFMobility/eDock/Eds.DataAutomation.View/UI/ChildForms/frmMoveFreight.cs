@@ -34,7 +34,7 @@ namespace DalteTor.UI.ChildForms
                 ErrorFMA0149 = true;
                 BackButtonClick();
             }
-            if (dt.Rows[0]["CODE"].ToString() == "FMA0148")
+            else if (dt.Rows[0]["CODE"].ToString() == "FMA0148")
             {
                 mdi.ShowMsgDialog("Drop to Bill No Freight must be from Unloading Trailer.", "Dockworker", true, false, false);
             }
@@ -55,42 +55,42 @@ namespace DalteTor.UI.ChildForms
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0002")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0002").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0002").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0004")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0004").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0004").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0150")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0150").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0150").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0027")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0027").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0027").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0034")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0034").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0034").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0035")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0035").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0035").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0047")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0047").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0047").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0048")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0048").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0048").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0092")
@@ -120,7 +120,7 @@ namespace DalteTor.UI.ChildForms
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0103")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0103").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0103").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0105")
@@ -130,7 +130,7 @@ namespace DalteTor.UI.ChildForms
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0104")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0104").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0104").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0106" && FacilityWeightRequired == "N")
@@ -193,7 +193,7 @@ namespace DalteTor.UI.ChildForms
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0125")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0125").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0125").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0133")
@@ -215,47 +215,47 @@ namespace DalteTor.UI.ChildForms
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0152")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0152").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0152").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0161")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0161").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0161").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0162")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0162").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0162").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0163")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0163").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0163").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0164")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0164").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0164").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0165")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0165").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0165").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0166")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0166").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0166").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0167")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0167").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0167").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA0180")
             {
-                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != null) ? (dt.Rows[0]["HELPMESSAGE"].ToString().Trim().Replace("&","&&")) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0180").ToString());
+                lblDropDoorMsg.Text = (dt.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? (dt.Rows[0]["HELPMESSAGE"].ToString().Trim().Replace("&","&&")) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0180").ToString());
                 lblDropDoorMsg.Visible = true;
             }
             else if (dt.Rows[0]["CODE"].ToString() == "FMA9995")
@@ -410,14 +410,14 @@ namespace DalteTor.UI.ChildForms
                             else if (dt.Rows[0]["CODE"].ToString() == "FMA0144")
                             {
 
-                                strMessage = dt.Rows[0]["HELPMESSAGE"] != null ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0144").ToString());
+                                strMessage = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0144").ToString());
                                 mdi.ShowMsgDialog("Error in Processing MailBag: " + strMessage + " Press OK to continue", "Dockworker", false, false, false);
                                 ProcessNoMailBag();
                             }
                             else if (dt.Rows[0]["CODE"].ToString() == "FMA0145")
                             {
 
-                                strMessage = dt.Rows[0]["HELPMESSAGE"] != null ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0145").ToString());
+                                strMessage = dt.Rows[0]["HELPMESSAGE"] != DBNull.Value ? (dt.Rows[0]["HELPMESSAGE"].ToString()) : (global::TelmeMex.View.ErrorCodes.GetErrorDescription("FMA0145").ToString());
                                 mdi.ShowMsgDialog("Error in Processing MailBag: " + strMessage + " Press OK to continue", "Dockworker", false, false, false);
                                 ProcessNoMailBag();
                             }

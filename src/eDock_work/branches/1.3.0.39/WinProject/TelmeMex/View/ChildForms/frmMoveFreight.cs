@@ -231,7 +231,7 @@ namespace DalteTor.UI.ChildForms
                     dg.Rows[rowIndex].Cells[1].Value = dtHistory.Rows[index]["LOCATIONDISPLAY"].ToString().Trim();
                     dg.Rows[rowIndex].Cells[2].Value = dtHistory.Rows[index]["UNITQUANTITY"].ToString().Trim();
                     dg.Rows[rowIndex].Cells[3].Value = dtHistory.Rows[index]["WEIGHT"].ToString().Trim();
-                    dg.Rows[rowIndex].Cells[4].Value = (dtHistory.Rows[index]["UPDATETIMESTAMP"] != null && dtHistory.Rows[index]["OFFSET"] != null) ? CommonMethods.TimeWithOffset(objLoginType, (DateTime)dtHistory.Rows[index]["UPDATETIMESTAMP"],
+                    dg.Rows[rowIndex].Cells[4].Value = (dtHistory.Rows[index]["UPDATETIMESTAMP"] != DBNull.Value && dtHistory.Rows[index]["OFFSET"] != DBNull.Value) ? CommonMethods.TimeWithOffset(objLoginType, (DateTime)dtHistory.Rows[index]["UPDATETIMESTAMP"],
                        Convert.ToInt32(dtHistory.Rows[index]["OFFSET"])).ToString("MM/dd/yyyy @ HH:mm").Trim() : string.Empty;
                     dg.Rows[rowIndex].Cells[5].Value = dtHistory.Rows[index]["LIFTCODE"].ToString().Trim();
                     dg.Rows[rowIndex].Cells[6].Value = dtHistory.Rows[index]["PROFILENAME"].ToString().Trim();
@@ -827,7 +827,7 @@ namespace DalteTor.UI.ChildForms
                         }
                         else if (dtResult.Rows[0]["CODE"].ToString() == MovefreightViewErrorCodes.FMA0177)
                         {
-                            string helpMessage = (dtResult.Rows[0]["HELPMESSAGE"] != null) ? dtResult.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(MovefreightViewErrorCodes.FMA0177).ToString();
+                            string helpMessage = (dtResult.Rows[0]["HELPMESSAGE"] != DBNull.Value) ? dtResult.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(MovefreightViewErrorCodes.FMA0177).ToString();
                             mdi.ShowMsgDialog(helpMessage, "Dockworker", false, false, false);
                         }
                         else
