@@ -71,13 +71,15 @@ namespace DalteTor.UI.ChildForms
 
         private void btnKeypad_MouseUp(object sender, MouseEventArgs e)
         {
-            tsNumericKeypad.tsNumericKeypad keypad = new tsNumericKeypad.tsNumericKeypad();
-            keypad.TextBoxToFill = txtBill;
-            keypad.StartPosition = FormStartPosition.CenterScreen;
-            keypad.KeypadBackcolor = DalteTor.TelmeMex.View.Properties.Settings.Default.HeaderAndLabelColor;
-            if (keypad.ShowDialog() == DialogResult.OK)
+            using (tsNumericKeypad.tsNumericKeypad keypad = new tsNumericKeypad.tsNumericKeypad())
             {
-                LoadBill();
+                keypad.TextBoxToFill = txtBill;
+                keypad.StartPosition = FormStartPosition.CenterScreen;
+                keypad.KeypadBackcolor = DalteTor.TelmeMex.View.Properties.Settings.Default.HeaderAndLabelColor;
+                if (keypad.ShowDialog() == DialogResult.OK)
+                {
+                    LoadBill();
+                }
             }
         }
 
@@ -102,7 +104,11 @@ namespace DalteTor.UI.ChildForms
             dtLocations = null;
             lblShipper.Text = lblConsignee.Text = lblDestination.Text = lblCurrent.Text = string.Empty;
             lblUnits.Text = lblWeight.Text = lblStatus.Text = string.Empty;
-            pnlFlags.Controls.Clear();
+            while (pnlFlags.Controls.Count > 0)
+            {
+                pnlFlags.Controls[0].Font.Dispose();
+                pnlFlags.Controls[0].Dispose();
+            }
             string billNumber = txtBill.Text.Replace("-", "").Trim();
             if (billNumber.Length > 0)
             {

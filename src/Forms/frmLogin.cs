@@ -134,11 +134,13 @@ namespace TelmeMex
 
         private DialogResult ShowMsgDialog(string Message, string Title, bool HideCancelBtn)
         {
-            frmMsgDialog eMessBox = new frmMsgDialog(false);
-            eMessBox.DialogMessage = Message;
-            eMessBox.DialogTitle = Title;
-            eMessBox.HideCancelBtn = HideCancelBtn;
-            return eMessBox.ShowDialog(this);
+            using (frmMsgDialog eMessBox = new frmMsgDialog(false))
+            {
+                eMessBox.DialogMessage = Message;
+                eMessBox.DialogTitle = Title;
+                eMessBox.HideCancelBtn = HideCancelBtn;
+                return eMessBox.ShowDialog(this);
+            }
         }
     }
 }

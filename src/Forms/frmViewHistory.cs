@@ -71,13 +71,15 @@ namespace DalteTor.UI.ChildForms
 
         private void btnKeypad_MouseUp(object sender, MouseEventArgs e)
         {
-            tsNumericKeypad.tsNumericKeypad keypad = new tsNumericKeypad.tsNumericKeypad();
-            keypad.TextBoxToFill = txtBill;
-            keypad.StartPosition = FormStartPosition.CenterScreen;
-            keypad.KeypadBackcolor = DalteTor.TelmeMex.View.Properties.Settings.Default.HeaderAndLabelColor;
-            if (keypad.ShowDialog() == DialogResult.OK)
+            using (tsNumericKeypad.tsNumericKeypad keypad = new tsNumericKeypad.tsNumericKeypad())
             {
-                LoadGrid();
+                keypad.TextBoxToFill = txtBill;
+                keypad.StartPosition = FormStartPosition.CenterScreen;
+                keypad.KeypadBackcolor = DalteTor.TelmeMex.View.Properties.Settings.Default.HeaderAndLabelColor;
+                if (keypad.ShowDialog() == DialogResult.OK)
+                {
+                    LoadGrid();
+                }
             }
         }
 

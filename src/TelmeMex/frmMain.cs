@@ -202,6 +202,7 @@ namespace TelmeMex
                 tcpListener = new TcpListener(IPAddress.Parse("127.0.0.1"), 23456);
                 tcpListener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
                 listenThread = new Thread(new ThreadStart(ListenForClients));
+                listenThread.IsBackground = true;
                 listenThread.Start();
             }
             catch (Exception exc)
@@ -224,6 +225,7 @@ namespace TelmeMex
                     {
                         TcpClient clientSocket = tcpListener.AcceptTcpClient();
                         Thread t = new Thread(new ParameterizedThreadStart(HandleClientComm));
+                        t.IsBackground = true;
                         t.Start(clientSocket);
                     }
                     else
@@ -243,6 +245,7 @@ namespace TelmeMex
         private void HandleClientComm(object client)
         {
             string msg = string.Empty;
+            StringBuilder sb = new StringBuilder();
             TcpClient tcpClient = (TcpClient)client;
             char[] stripChars = { '\r', '\n', '\0' };
 
@@ -321,6 +324,7 @@ namespace TelmeMex
                 string Errormessage = "ViewName: TelmeMex.View ClassType:" + GetType().Name + " MethodName:HandleClientComm Errormessage: " + ex.Message.ToString();
 
             }
+            tcpClient.Close();
         }
        
         public void PopulateFooter(LoginType _logintype)
@@ -899,6 +903,7 @@ namespace TelmeMex
                 {
                     mdiChildss.Close();
                     mdiChildss = new frmViewMessages();
+                    mdiChildss.SetMessagesTab = msgTab;
                 }
 
                 ShowMdiForm(mdiChildss);

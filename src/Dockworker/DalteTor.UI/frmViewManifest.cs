@@ -257,7 +257,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndex = (TotalRecords / PageSize) * PageSize;
+                    startIndex = ((TotalRecords - 1) / PageSize) * PageSize;
                 }
 
                 if (isattracted)
@@ -357,7 +357,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndexEquip = (TotalRecordsEquip / PageSizeEquip) * PageSizeEquip;
+                    startIndexEquip = ((TotalRecordsEquip - 1) / PageSizeEquip) * PageSizeEquip;
                 }
                 BindEquipmentData();
             }
@@ -449,7 +449,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndexFlags = (TotalRecordsFlags / PageSizeFlags) * PageSizeFlags;
+                    startIndexFlags = ((TotalRecordsFlags - 1) / PageSizeFlags) * PageSizeFlags;
                 }
                 BindFlagData();
             }
@@ -889,7 +889,8 @@ namespace DalteTor.UI.ChildForms
 
                 ResetPaging();
 
-                // Display Manifest Header
+                // Display Manifest Header, with the totals of the bills the grid shows first
+                strLoadFilter = "L";
                 DisplayManifestHeader(SearchType);
 
                 if (isattracted)
@@ -1268,7 +1269,7 @@ namespace DalteTor.UI.ChildForms
 
                             ManifestID = dtHeader.Rows[0]["ID"] != null ? Convert.ToInt32(dtHeader.Rows[0]["ID"].ToString().Trim()) : 0;
                             strdefinitionaction = dtHeader.Rows[0]["DEFINITIONACTION"] != null ? dtHeader.Rows[0]["DEFINITIONACTION"].ToString().Trim() : string.Empty;
-                            attdoordefinitionid = dtHeader.Rows[0]["ATDOORDEFINITIONID"] != null ? Convert.ToInt32(dtHeader.Rows[0]["ATDOORDEFINITIONID"].ToString().Trim()) : 0;
+                            attdoordefinitionid = dtHeader.Rows[0]["ATDOORDEFINITIONID"] != DBNull.Value ? Convert.ToInt32(dtHeader.Rows[0]["ATDOORDEFINITIONID"].ToString().Trim()) : 0;
                         }
                         else
                         {

@@ -122,7 +122,10 @@ namespace DalteTor.UI.ChildForms
             StringFormat _stringFlags = new StringFormat();
             _stringFlags.Alignment = StringAlignment.Center;
             _stringFlags.LineAlignment = StringAlignment.Center;
-            _graphics.DrawString(tcJobs.TabPages[e.Index].Text, _tabFont, _textBrush, _tabBounds, new StringFormat(_stringFlags));
+            _graphics.DrawString(tcJobs.TabPages[e.Index].Text, _tabFont, _textBrush, _tabBounds, _stringFlags);
+            _textBrush.Dispose();
+            _tabFont.Dispose();
+            _stringFlags.Dispose();
         }
 
         private void dgActiveJobs_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -283,7 +286,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndex = (TotalRecords / PageSize) * PageSize;
+                    startIndex = ((TotalRecords - 1) / PageSize) * PageSize;
                 }
 
                 UpdateStatusAndBind(tcJobs.SelectedIndex);
@@ -432,6 +435,7 @@ namespace DalteTor.UI.ChildForms
             {
                 string isErrorResponse = string.Empty;
                 int totalRecords = 0;
+                isError = true;
 
                 dtJobs = jobPresenter.getjobsByUser(ref isErrorResponse, PageIndex, MaxPageSize, "ID", "DESC", ref totalRecords, statusFilter);
 

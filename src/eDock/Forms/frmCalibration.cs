@@ -277,6 +277,10 @@ namespace TelmeMex
 						{
 							CalcLb = " G       " + txtWt.Text + " lb";
 						}
+						else if (txtWt.Text.Length == 2)
+						{
+							CalcLb = " G      " + txtWt.Text + " lb";
+						}
 
 						txtRawWt.Text = txtRawWt.Text == string.Empty ? CalcLb : txtRawWt.Text;
 
@@ -365,6 +369,10 @@ namespace TelmeMex
 						{
 							CalcLb = " G       " + txtWt.Text + " lb";
 						}
+						else if (txtWt.Text.Length == 2)
+						{
+							CalcLb = " G      " + txtWt.Text + " lb";
+						}
 						txtRawWt.Text = txtRawWt.Text == string.Empty ? CalcLb : txtRawWt.Text;
 
 						DataTable dtCalError = Calpresenter.calibrationWithinTolerance(Convert.ToInt32(objLoginType.Sessionid), ref _showErrorScreen, Convert.ToInt32(ExtractnumericfromString(txtWt.Text)), txtRawWt.Text, ref _getError);
@@ -424,6 +432,8 @@ namespace TelmeMex
 						else
 						{
 							DialogResult = System.Windows.Forms.DialogResult.OK;
+							fMain.HasScale = true;
+							fMain.PopulateFooter(objLoginType);
 						}
 					}
 					else if (PanelCount == 5 && !string.IsNullOrEmpty(txtWt.Text))//5th
@@ -524,7 +534,7 @@ namespace TelmeMex
 
 		private void btnWtReset_Click(object sender, EventArgs e)
 		{
-			txtWt.Text = "0";
+			txtWt.Text = string.Empty;
 			txtRawWt.Enabled = true;
 			txtRawWt.Text = string.Empty;
 			txtRawWt.Focus();

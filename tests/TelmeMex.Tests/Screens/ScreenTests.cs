@@ -103,7 +103,7 @@ namespace TelmeMex.Tests.Screens
         }
 
         [Fact]
-        public void CalibrationOffersNoScaleAfterTwoFailedWeights()
+        public void CalibrationOffersNoScaleAfterTwoFailedWeightsAndALaterOneBringsTheScaleBack()
         {
             string[] offered = new string[2];
             using (When<frmCalibration>(cal =>
@@ -122,6 +122,21 @@ namespace TelmeMex.Tests.Screens
                 LogInAs(forklift: "FL102");
             Assert.Equal(new[] { "False Next", "True Logout No Scale" }, offered);
             Assert.False(Main.HasScale);
+
+            // on demand, from Move Freight: the first weight fails, the second passes
+            using (When<frmCalibration>(cal =>
+            {
+                Button next = Find<Button>(cal, "btnNext");
+                next.PerformClick();
+                cal.SetText(" G    1234 LB");
+                next.PerformClick();
+                next.PerformClick();
+                cal.SetText(" G    1000 LB");
+                next.PerformClick();
+            }))
+                MouseUp(Find<Control>(Main, "pbScale"));
+            Assert.True(Main.HasScale);
+            Assert.Equal("1ST SHIFT", Find<StatusStrip>(Main, "statusBar").Items["tsLblShift"].Text);
         }
 
         [Fact]

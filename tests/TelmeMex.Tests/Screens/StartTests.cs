@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using DalteTor.TelmeMex.Services;
 using DalteTor.UI.ChildForms;
@@ -23,6 +25,9 @@ namespace TelmeMex.Tests.Screens
             Assert.Equal("Msgs (2/1)", Find<Control>(Main, "rbOpenMsgs").Text);
             Assert.Equal("Moves (1)", Find<Control>(Main, "rbHeldMoves").Text);
             Assert.Equal("JUAN PEREZ MEXICO CITY DOCKWORKER 1ST SHIFT 12345 FL101 11:00", Footer());
+            // the scale listener does not keep the program alive once its windows are gone
+            Thread listener = (Thread)typeof(frmMain).GetField("listenThread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main);
+            Assert.True(listener.IsAlive && listener.IsBackground);
         }
 
         [Fact]

@@ -210,7 +210,10 @@ namespace DalteTor.UI.ChildForms
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
 
-            g.DrawString(tcMoves.TabPages[e.Index].Text, fnt, brush, paddedBounds, new StringFormat(sf));
+            g.DrawString(tcMoves.TabPages[e.Index].Text, fnt, brush, paddedBounds, sf);
+            brush.Dispose();
+            fnt.Dispose();
+            sf.Dispose();
 
         }
 
@@ -489,7 +492,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 else
                 {
-                    startIndex = (TotalRecords / PageSize) * PageSize;
+                    startIndex = ((TotalRecords - 1) / PageSize) * PageSize;
                 }
 
                 UpdateStatusAndBind(tcMoves.SelectedIndex);
