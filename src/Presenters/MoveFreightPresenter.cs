@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text.RegularExpressions;
 using System.Xml;
@@ -572,21 +573,22 @@ namespace DalteTor.TelmeMex.Presenters
                     return Error(out status, "FMA0027", ex.Message);
                 }
                 int id, count;
-                XmlNodeList items = document.GetElementsByTagName("CodeEquipmentCount");
-                foreach (XmlElement item in items)
+                List<int[]> counts = new List<int[]>();
+                foreach (XmlElement item in document.GetElementsByTagName("CodeEquipmentCount"))
                 {
                     if (!int.TryParse(item.GetAttribute("EquipdID"), out id) || !int.TryParse(item.GetAttribute("Count"), out count) || count < 0)
                     {
                         return Error(out status, "FMA0027", "Invalid equipment count.");
                     }
+                    counts.Add(new[] { id, count });
                 }
                 // every item is checked before any is written, and all are written together or not at all
                 DataAccess.InTransaction(() =>
                 {
-                    foreach (XmlElement item in items)
+                    foreach (int[] equipment in counts)
                     {
                         DataAccess.Execute("UPDATE moveequipment SET quantity = @p2, updatetimestamp = clock_timestamp()::timestamp WHERE id = @p0 AND moveid = @p1",
-                            int.Parse(item.GetAttribute("EquipdID")), moveId, int.Parse(item.GetAttribute("Count")));
+                            equipment[0], moveId, equipment[1]);
                     }
                     return true;
                 });

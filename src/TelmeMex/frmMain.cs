@@ -26,7 +26,6 @@ namespace TelmeMex
         private OSDPresenter OSDpresenter;
         private TcpListener tcpListener;
         private Thread listenThread;
-        private StringBuilder sb;
         private UI.UserControls.ucLeftNavigation ucNavigation;
         #region Properties
         private MoveFreightType _objMoveFreighttype;
@@ -198,7 +197,6 @@ namespace TelmeMex
             string Errormessage = string.Empty;
             try
             {
-                sb = new StringBuilder();
                 tcpListener = new TcpListener(IPAddress.Parse("127.0.0.1"), 23456);
                 tcpListener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
                 listenThread = new Thread(new ThreadStart(ListenForClients));
