@@ -93,6 +93,9 @@ namespace TelmeMex.Tests.Screens
                 PickUpAndWeigh(3, " G    1234 LB");
                 Assert.Equal("Wgt 1234 - HU 3", Find<Label>(Wizard, "lblDropWtAndHU").Text);
                 Find<TextBox>(Wizard, "txtDoorNo").Text = "BAY";
+                Find<Button>(Wizard, "btnNext").PerformClick();
+                Pump();
+                Assert.Equal("Drop Door should not be empty or zero.", Find<Label>(Wizard, "lblDropDoorMsg").Text);
                 Find<Button>(Wizard, "btnNextDropDoor").PerformClick();
                 Assert.Equal("001", Find<TextBox>(Wizard, "txtDoorNo").Text);
                 Find<TextBox>(Wizard, "txtDoorNo").Text = "012";
@@ -195,8 +198,13 @@ namespace TelmeMex.Tests.Screens
             Assert.Equal(4, Wizard.PageCount);
             Assert.Equal("Weight should not be more than 6000.", Find<Label>(Wizard, "lblCntWtMsg").Text);
 
-            // no units: by Next or by a weight from the scale, the driver is told and the count goes back to 1
+            // a letter typed into the units box is refused
             TextBox units = Find<TextBox>(Wizard, "txtUnits");
+            KeyPressEventArgs letter = new KeyPressEventArgs('A');
+            Invoke(units, "OnKeyPress", letter);
+            Assert.True(letter.Handled);
+
+            // no units: by Next or by a weight from the scale, the driver is told and the count goes back to 1
             using (DialogCloser closer = new DialogCloser())
             {
                 units.Text = "";

@@ -480,7 +480,7 @@ namespace DalteTor.UI.ChildForms
                 if (PageCount == 5 && pnlDrop.Visible)
                 {
                     if ((BillID != 0) && (txtDoorNo.Text != string.Empty) &&
-                        (Convert.ToInt32(txtDoorNo.Text) > 0))
+                        (int.TryParse(txtDoorNo.Text, out int dropDoorNo) && dropDoorNo > 0))
                     {
                         if (SearchSpBayData(txtDoorNo.Text.ToString()))
                         {
@@ -643,7 +643,7 @@ namespace DalteTor.UI.ChildForms
 
                         }
                     }
-                    else if (txtDoorNo.Text == string.Empty || Convert.ToInt32(txtDoorNo.Text) <= 0)
+                    else if (txtDoorNo.Text == string.Empty || !int.TryParse(txtDoorNo.Text, out dropDoorNo) || dropDoorNo <= 0)
                     {
                        
                            lblDropDoorMsg.Text = "Drop Door should not be empty or zero.";

@@ -582,6 +582,10 @@ namespace DalteTor.UI.ChildForms
         }
         private void IsNumeric(System.Windows.Forms.KeyPressEventArgs e)
         {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
         }
 
         public void SetText(string text)
