@@ -24,14 +24,12 @@ namespace TelmeMex.View.CommonShared
         /// <param name="lblTotalPg"></param>
         public static void SetPagination(int PageSize, int PageIndex, int totalRecords, Button btnNext, Button btnPrev, Label lblOn, Label lblTotalPg)
         {
-            int tempPageSize = PageSize;
-
-            int totalPages = totalRecords % tempPageSize == 0 ? totalRecords / tempPageSize : (totalRecords / tempPageSize) + 1;
+            int totalPages = totalRecords % PageSize == 0 ? totalRecords / PageSize : (totalRecords / PageSize) + 1;
 
             lblOn.Text = PageIndex.ToString();
             lblTotalPg.Text = totalPages.ToString();
 
-            if (totalRecords > tempPageSize)
+            if (totalRecords > PageSize)
             {
                 if (PageIndex == 1)
                 {
@@ -62,13 +60,11 @@ namespace TelmeMex.View.CommonShared
 
         public static void SetPagination(int PageSize, int PageIndex, int totalRecords, Button btnNext, Button btnPrev)
         {
-            int tempPageSize = PageSize;
-
-            int totalPages = totalRecords % tempPageSize == 0 ? totalRecords / tempPageSize : (totalRecords / tempPageSize) + 1;
+            int totalPages = totalRecords % PageSize == 0 ? totalRecords / PageSize : (totalRecords / PageSize) + 1;
 
 
 
-            if (totalRecords > tempPageSize)
+            if (totalRecords > PageSize)
             {
                 if (PageIndex == 1)
                 {
@@ -113,7 +109,7 @@ namespace TelmeMex.View.CommonShared
             {
                 return DtTime.AddHours((DBOffset - 1) * -1);
             }
-            return (object)ObjLoginType != null ? DtTime.AddHours(ObjLoginType.TimeZoneOffset * -1) : DateTime.Now;
+            return ObjLoginType != null ? DtTime.AddHours(ObjLoginType.TimeZoneOffset * -1) : DateTime.Now;
         }
 
         public static void Log(string logMessage, TextWriter w)

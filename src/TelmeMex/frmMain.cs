@@ -256,7 +256,6 @@ namespace TelmeMex
             DalteTor.UI.ChildForms.frmMoveFreight mdiChild = null;
             frmCalibration mdiCalibration = null;
 
-            int pageInt = 4;
 
             try
             {
@@ -296,7 +295,7 @@ namespace TelmeMex
                             mdiChild = (DalteTor.UI.ChildForms.frmMoveFreight)IsFormAlreadyOpen(typeof(DalteTor.UI.ChildForms.frmMoveFreight));
                             mdiCalibration = (frmCalibration)IsFormAlreadyOpen(typeof(frmCalibration));
 
-                            if (mdiChild != null && mdiChild.PageCount == pageInt)
+                            if (mdiChild != null && mdiChild.PageCount == (int)frmMoveFreight.GridColumn.CountAndWtPage)
                             {
                                 mdiChild.SetText(sb.ToString());
                             }
@@ -416,59 +415,59 @@ namespace TelmeMex
                 {
                     _getAllValueStatus = "N";
                 }
-                string msg = string.Empty;
-                string msg2 = string.Empty;
+                string sentCount = string.Empty;
+                string readCount = string.Empty;
                 if (_getAllValueStatus == "N" && dtAlertCount != null)
                 {
-                    string jobsMsgStatusCode;
-                    string msgStatusType;
-                    string msgStatus;
+                    string statusType;
+                    string statusCode;
+                    string statusCount;
 
                     foreach (DataRow dtRow in dtAlertCount.Rows)
                     {
-                        jobsMsgStatusCode = dtRow[(int)AlertTable.STATUSTYPE] != null ? dtRow[(int)AlertTable.STATUSTYPE].ToString().Trim() : string.Empty;
-                        msgStatusType = dtRow[(int)AlertTable.STATUSCODE] != null ? dtRow[(int)AlertTable.STATUSCODE].ToString().Trim() : string.Empty;
-                        msgStatus = dtRow[(int)AlertTable.STATUSCNT] != null ? dtRow[(int)AlertTable.STATUSCNT].ToString().Trim() : string.Empty;
-                        if (jobsMsgStatusCode == "JOBS")
+                        statusType = dtRow[(int)AlertTable.STATUSTYPE] != null ? dtRow[(int)AlertTable.STATUSTYPE].ToString().Trim() : string.Empty;
+                        statusCode = dtRow[(int)AlertTable.STATUSCODE] != null ? dtRow[(int)AlertTable.STATUSCODE].ToString().Trim() : string.Empty;
+                        statusCount = dtRow[(int)AlertTable.STATUSCNT] != null ? dtRow[(int)AlertTable.STATUSCNT].ToString().Trim() : string.Empty;
+                        if (statusType == "JOBS")
                         {
-                            if (msgStatusType == "OPEN")
+                            if (statusCode == "OPEN")
                             {
-                                this.rbOpenJobs.Text = string.Format("Open ({0})", msgStatus);
+                                this.rbOpenJobs.Text = string.Format("Open ({0})", statusCount);
                             }
-                            else if (msgStatusType == "ACTIV")
+                            else if (statusCode == "ACTIV")
                             {
-                                this.rbActiveJobs.Text = string.Format("Actv ({0})", msgStatus);
+                                this.rbActiveJobs.Text = string.Format("Actv ({0})", statusCount);
                             }
-                            else if (msgStatusType == "HELD")
+                            else if (statusCode == "HELD")
                             {
-                                this.rbHeldJobs.Text = string.Format("Held ({0})", msgStatus);
+                                this.rbHeldJobs.Text = string.Format("Held ({0})", statusCount);
                             }
 
                         }
-                        else if (jobsMsgStatusCode == "MOVES")
+                        else if (statusType == "MOVES")
                         {
-                            if (msgStatusType == "ACTIV")
+                            if (statusCode == "ACTIV")
                             {
                             }
-                            else if (msgStatusType == "HELD")
+                            else if (statusCode == "HELD")
                             {
-                                this.rbHeldMoves.Text = string.Format("Moves ({0})", msgStatus);
+                                this.rbHeldMoves.Text = string.Format("Moves ({0})", statusCount);
                             }
                         }
-                        else if (jobsMsgStatusCode == "MESSAGES")
+                        else if (statusType == "MESSAGES")
                         {
-                            if (msgStatusType == "SENT")
+                            if (statusCode == "SENT")
                             {
-                                msg = msgStatus;
+                                sentCount = statusCount;
                             }
-                            else if (msgStatusType == "READ")
+                            else if (statusCode == "READ")
                             {
-                                msg2 = msgStatus;
+                                readCount = statusCount;
                             }
 
                         }
                     }
-                    this.rbOpenMsgs.Text = string.Format("Msgs ({0}/{1})", msg, msg2);
+                    this.rbOpenMsgs.Text = string.Format("Msgs ({0}/{1})", sentCount, readCount);
 
                 }
                 else
@@ -502,7 +501,7 @@ namespace TelmeMex
            
         }
 
-        bool flag;
+        bool hideOnClose;
          public void showLogin()
         {
           
@@ -518,7 +517,7 @@ namespace TelmeMex
             }
             flg.Show();
             flg.Reset();
-            flag = true;
+            hideOnClose = true;
             flg.SetPreviousForklift();
             Close();
         }
@@ -528,16 +527,15 @@ namespace TelmeMex
              string Errormessage = string.Empty;
              string cltStatus = "";
              DialogResult flg = DialogResult.None;
-             int pageInt = 3;
              try
              {
 
                  frmLogout fg = new frmLogout();
                  DalteTor.UI.ChildForms.frmMoveFreight mdiChild = null;
                  mdiChild = (DalteTor.UI.ChildForms.frmMoveFreight)IsFormAlreadyOpen(typeof(DalteTor.UI.ChildForms.frmMoveFreight));
-                 if (mdiChild != null && mdiChild.PageCount >= pageInt)
+                 if (mdiChild != null && mdiChild.PageCount >= (int)frmMoveFreight.GridColumn.PickUpPage)
                  {
-                     if (mdiChild.MoveID > 0 && mdiChild.PageCount >= pageInt)
+                     if (mdiChild.MoveID > 0 && mdiChild.PageCount >= (int)frmMoveFreight.GridColumn.PickUpPage)
                      {
                          flg = ShowYesNoDialog("The current move will be put on Hold if you press YES. Are you sure you want to Log out?", "Dockworker", false);
 
@@ -551,7 +549,7 @@ namespace TelmeMex
                              }
                          }
                      }
-                     else if (mdiChild.MoveID == 0 && mdiChild.PageCount >= pageInt)
+                     else if (mdiChild.MoveID == 0 && mdiChild.PageCount >= (int)frmMoveFreight.GridColumn.PickUpPage)
                      {
                          flg = ShowYesNoDialog("Move freight Data will be lost. Are you sure you want to Log out?", "eDock - Logout", false);
                      }
@@ -620,7 +618,7 @@ namespace TelmeMex
         /// <param name="NeedLargerFont">Boolean to display regular font message or larger font message.  True says display a larger font than normal.</param>
         public DialogResult ShowMsgDialog(string Message, string Title, bool HideCancelBtn = false, bool NeedLargerFont = false, bool center = false)
         {
-            DialogResult eRedult;
+            DialogResult eResult;
             frmMsgDialog eMessBox = new frmMsgDialog(NeedLargerFont);
 
             eMessBox.DialogMessage = Message;
@@ -630,8 +628,8 @@ namespace TelmeMex
             {
                 eMessBox.OkButtonCenter = center;
             }
-            eRedult = eMessBox.ShowDialog();
-            return eRedult;
+            eResult = eMessBox.ShowDialog();
+            return eResult;
         }
 
         public DialogResult ShowYesNoDialog(string Message, string Title, bool NeedLargerFont = false)
@@ -1346,11 +1344,11 @@ namespace TelmeMex
         #region On Form Closed Event
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (flag)
+            if (hideOnClose)
             {
                 this.Hide();
                 e.Cancel = true;
-                flag = false;
+                hideOnClose = false;
             }
             else
             {
@@ -1508,8 +1506,7 @@ namespace TelmeMex
             string messg = string.Empty;
             try
             {
-                int pageInt = 2;
-                string calIsRequired = "";
+                string MyCalFlag = "";
                 int myCalInMins = 0;
               
                 int calWarnInMins = 0;
@@ -1518,14 +1515,14 @@ namespace TelmeMex
                 mdiChild = (DalteTor.UI.ChildForms.frmMoveFreight)IsFormAlreadyOpen(typeof(DalteTor.UI.ChildForms.frmMoveFreight));
                 if (mdiChild != null)
                 {
-                    if (mdiChild.PageCount <= pageInt)
+                    if (mdiChild.PageCount <= (int)frmMoveFreight.GridColumn.FreightPage)
                     {
                         IsOnDemandCalibration = true;
                     
                         if (ShowCalibration(false) == DialogResult.OK)
                         {
-                            Calpresenter.getMyCalibration(Convert.ToInt32(objLoginType.Sessionid), ref calIsRequired, ref myCalInMins, ref calWarnInMins, ref calForceInMins);
-                            if (calIsRequired == "Y")
+                            Calpresenter.getMyCalibration(Convert.ToInt32(objLoginType.Sessionid), ref MyCalFlag, ref myCalInMins, ref calWarnInMins, ref calForceInMins);
+                            if (MyCalFlag == "Y")
                             {
 
                                 ShowMsgDialog(ErrorCodes.GetErrorDescription("UNABLETOPERFORM").ToString(), "Dockworker", false, false, false);
@@ -1579,8 +1576,7 @@ namespace TelmeMex
             mdiChild = (DalteTor.UI.ChildForms.frmMoveFreight)IsFormAlreadyOpen(typeof(DalteTor.UI.ChildForms.frmMoveFreight));
             if  (mdiChild != null)
             {
-                int pageInt = 9;
-                if (mdiChild.PageCount == pageInt)
+                if (mdiChild.PageCount == (int)frmMoveFreight.GridColumn.FreightDimensionPage)
                 {
                     return true;
                 }
@@ -1603,8 +1599,7 @@ namespace TelmeMex
             string Errormessage = string.Empty;
             try
             {
-                int pageInt = 2;
-                string calIsRequired = "";
+                string MyCalFlag = "";
                 int myCalInMins = 0;
                 int calWarnInMins = 0;
                 int calForceInMins = 0;
@@ -1613,7 +1608,7 @@ namespace TelmeMex
                 {
                     tsLblFooterTime.ForeColor = System.Drawing.Color.Yellow;
                 }
-                if ((timeLeft == CalibrationWarnInmins) && timeLeft > CalibrationForcedInmins && MoveFreightPage <= pageInt )
+                if ((timeLeft == CalibrationWarnInmins) && timeLeft > CalibrationForcedInmins && MoveFreightPage <= (int)frmMoveFreight.GridColumn.FreightPage )
                 {
                     string Message = "Calibration required in " + timeLeft + " mins. Do you want to Calibrate now?";
                     flagCalibrationWarnInmins = true;
@@ -1622,8 +1617,8 @@ namespace TelmeMex
                         IsOnDemandCalibration = true;
                         if (ShowCalibration(false) == DialogResult.OK)
                         {
-                            Calpresenter.getMyCalibration(Convert.ToInt32(objLoginType.Sessionid), ref calIsRequired, ref myCalInMins, ref calWarnInMins, ref calForceInMins);
-                            if (calIsRequired == "Y")
+                            Calpresenter.getMyCalibration(Convert.ToInt32(objLoginType.Sessionid), ref MyCalFlag, ref myCalInMins, ref calWarnInMins, ref calForceInMins);
+                            if (MyCalFlag == "Y")
                             {
                               
                                 ShowMsgDialog(ErrorCodes.GetErrorDescription("UNABLETOPERFORM").ToString(), "Dockworker", false, false, false);
@@ -1637,13 +1632,13 @@ namespace TelmeMex
                     }
 
                 }
-                if ((timeLeft <= CalibrationForcedInmins) && MoveFreightPage <= pageInt)
+                if ((timeLeft <= CalibrationForcedInmins) && MoveFreightPage <= (int)frmMoveFreight.GridColumn.FreightPage)
                 {
                     tmrPerMin.Stop();
                     if (ShowCalibration(true) == DialogResult.OK)
                     {
-                        Calpresenter.getMyCalibration(Convert.ToInt32(objLoginType.Sessionid), ref calIsRequired, ref myCalInMins, ref calWarnInMins, ref calForceInMins);
-                        if (calIsRequired == "Y")
+                        Calpresenter.getMyCalibration(Convert.ToInt32(objLoginType.Sessionid), ref MyCalFlag, ref myCalInMins, ref calWarnInMins, ref calForceInMins);
+                        if (MyCalFlag == "Y")
                         {
 
                             ShowMsgDialog(ErrorCodes.GetErrorDescription("UNABLETOPERFORM").ToString(), "Dockworker", false, false, false);
@@ -1698,38 +1693,37 @@ namespace TelmeMex
         private void setTime()
         {
             //this gets the future time
-            TimeSpan timeleftobj3 = TimeSpan.FromMinutes(timeLeft);
+            TimeSpan timeLeftSpan = TimeSpan.FromMinutes(timeLeft);
             int minutes;
             int hour;
-            if (timeleftobj3.Days < 0)
+            if (timeLeftSpan.Days < 0)
             {
-                hour = (timeleftobj3.Hours * -1);
+                hour = (timeLeftSpan.Hours * -1);
             }
             else
             {
-                hour = timeleftobj3.Hours;
+                hour = timeLeftSpan.Hours;
             }
-            if (timeleftobj3.Hours < 0)
+            if (timeLeftSpan.Hours < 0)
             {
-                minutes = (timeleftobj3.Minutes * -1);
+                minutes = (timeLeftSpan.Minutes * -1);
             }
             else
             {
-                minutes = timeleftobj3.Minutes;
+                minutes = timeLeftSpan.Minutes;
             }
-            string getDifference = timeleftobj3.Days == 0 ? string.Format("{0:D2}:{1:D2}", hour, minutes) : string.Format("{0}:{1:D2}:{2:D2}", timeleftobj3.Days, hour, minutes);
+            string getDifference = timeLeftSpan.Days == 0 ? string.Format("{0:D2}:{1:D2}", hour, minutes) : string.Format("{0}:{1:D2}:{2:D2}", timeLeftSpan.Days, hour, minutes);
             this.tsLblFooterTime.Text = getDifference;
 
         }
 
         public void SetScaleImage()
         {
-            int pageInt = 2;
             DalteTor.UI.ChildForms.frmMoveFreight mdiChild = null;
             mdiChild = (DalteTor.UI.ChildForms.frmMoveFreight)IsFormAlreadyOpen(typeof(DalteTor.UI.ChildForms.frmMoveFreight));
             if (mdiChild != null)
             {
-                if (mdiChild.PageCount > pageInt)
+                if (mdiChild.PageCount > (int)frmMoveFreight.GridColumn.FreightPage)
                 {
                     pbScale.Image = TelmeMex.View.Properties.Resources.ScaleIcon_60X60;
                 }
@@ -1737,7 +1731,7 @@ namespace TelmeMex
                 {
                     pbScale.Image = TelmeMex.View.Properties.Resources.ScaleIcon_60X60;
                 }
-                if (mdiChild.PageCount > 2 && mdiChild.PageCount < 6)
+                if (mdiChild.PageCount > (int)frmMoveFreight.GridColumn.FreightPage && mdiChild.PageCount < (int)frmMoveFreight.GridColumn.OSDPage)
                 {
                     pbOSD.Visible = true;
                 }
@@ -1803,11 +1797,11 @@ namespace TelmeMex
             try
             {
                 string _getAllValueStatus = string.Empty;
-                int totalRecords = 15;
+                int pageSize = 15;
                 int totalCount = 0;
                 string _IsDDL = "Y";
 
-                DataTable _getValidOptionDt = OSDpresenter.getOSDvalidOptions(ref _getAllValueStatus, 1, totalRecords, "ID", "ASC", ref totalCount, _IsDDL);
+                DataTable _getValidOptionDt = OSDpresenter.getOSDvalidOptions(ref _getAllValueStatus, 1, pageSize, "ID", "ASC", ref totalCount, _IsDDL);
                 if (_getValidOptionDt != null)
                 {
                     if (_getAllValueStatus == "N")

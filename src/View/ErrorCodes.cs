@@ -206,7 +206,7 @@ namespace TelmeMex.View
                         str_codes["FMA0033"] = msg;
                         break;
                 }
-                return str_codes[(code)];
+                return str_codes[code];
             }
             catch (Exception e)
             {
