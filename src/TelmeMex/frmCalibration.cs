@@ -114,7 +114,7 @@ namespace TelmeMex
 			string strExactMessage = string.Empty;
 			try
 			{
-				string _isUserInDB = string.Empty;
+				string _scaleStatus = string.Empty;
 				
 				objLoginType = fMain.objLoginType;
 
@@ -124,12 +124,12 @@ namespace TelmeMex
 				if (objLoginType != null)
 				{
 
-					DataTable dtScale = Calpresenter.getForkLiftbyNumber(ref _isUserInDB);
+					DataTable dtScale = Calpresenter.getForkLiftbyNumber(ref _scaleStatus);
 
-					if (_isUserInDB == "N")
+					if (_scaleStatus == "N")
 					{
-						txtScaleID.Text = dtScale.Rows[0]["SCALECODE"] != null ? dtScale.Rows[0]["SCALECODE"].ToString().Trim() : string.Empty; ;
-						txtLastCalibration.Text = dtScale.Rows[0]["LASTCALIBRATIONTIMESTAMP"] != null && !(dtScale.Rows[0]["LASTCALIBRATIONTIMESTAMP"] is DBNull) ? Convert.ToDateTime(dtScale.Rows[0]["LASTCALIBRATIONTIMESTAMP"]).ToString("MM/dd/yyyy @ HH:mm").Trim() : string.Empty; ;
+						txtScaleID.Text = dtScale.Rows[0]["SCALECODE"] != null ? dtScale.Rows[0]["SCALECODE"].ToString().Trim() : string.Empty;
+						txtLastCalibration.Text = dtScale.Rows[0]["LASTCALIBRATIONTIMESTAMP"] != null && !(dtScale.Rows[0]["LASTCALIBRATIONTIMESTAMP"] is DBNull) ? Convert.ToDateTime(dtScale.Rows[0]["LASTCALIBRATIONTIMESTAMP"]).ToString("MM/dd/yyyy @ HH:mm").Trim() : string.Empty;
 					}
 					else
 					{
@@ -267,7 +267,7 @@ namespace TelmeMex
 					}
 					else if (PanelCount == 2 && !string.IsNullOrEmpty(txtWt.Text)) //2nd panel attempt calibration.
 					{
-						string _getError = string.Empty;
+						string _withinTolerance = string.Empty;
 						string _showErrorScreen = string.Empty;
 						btnOK.Visible = false;
 
@@ -284,8 +284,8 @@ namespace TelmeMex
 
 						txtRawWt.Text = txtRawWt.Text == string.Empty ? CalcLb : txtRawWt.Text;
 
-						DataTable dtCalError = Calpresenter.calibrationWithinTolerance(Convert.ToInt32(objLoginType.Sessionid), ref _showErrorScreen, Convert.ToInt32(ExtractnumericfromString(txtWt.Text)), txtRawWt.Text, ref _getError);
-						if (_getError == "N")
+						DataTable dtCalError = Calpresenter.calibrationWithinTolerance(Convert.ToInt32(objLoginType.Sessionid), ref _showErrorScreen, ExtractnumericfromString(txtWt.Text), txtRawWt.Text, ref _withinTolerance);
+						if (_withinTolerance == "N")
 						{
 							//If scale reading is not within tolerance, show error screen.
 							pnl2nd.Visible = false;
@@ -359,7 +359,7 @@ namespace TelmeMex
 					}
 					else if (PanelCount == 4 && !string.IsNullOrEmpty(txtWt.Text)) //4th
 					{
-						string _getError = string.Empty;
+						string _withinTolerance = string.Empty;
 						string _showErrorScreen = string.Empty;
 						btnOK.Visible = false;
 
@@ -375,9 +375,9 @@ namespace TelmeMex
 						}
 						txtRawWt.Text = txtRawWt.Text == string.Empty ? CalcLb : txtRawWt.Text;
 
-						DataTable dtCalError = Calpresenter.calibrationWithinTolerance(Convert.ToInt32(objLoginType.Sessionid), ref _showErrorScreen, Convert.ToInt32(ExtractnumericfromString(txtWt.Text)), txtRawWt.Text, ref _getError);
+						DataTable dtCalError = Calpresenter.calibrationWithinTolerance(Convert.ToInt32(objLoginType.Sessionid), ref _showErrorScreen, ExtractnumericfromString(txtWt.Text), txtRawWt.Text, ref _withinTolerance);
 
-						if (_getError == "N")
+						if (_withinTolerance == "N")
 						{
 							//If scale reading is not within tolerance, show error screen 2.
 							pnl2nd.Visible = false;

@@ -108,14 +108,14 @@ namespace DalteTor.UI.ChildForms
             {
                 // Set the tab's font to Bold and change its color
                 _textBrush = new SolidBrush(Color.Blue);
-                _tabFont = new Font(e.Font.FontFamily, (float)36, FontStyle.Bold, GraphicsUnit.Pixel);
+                _tabFont = new Font(e.Font.FontFamily, 36, FontStyle.Bold, GraphicsUnit.Pixel);
                 _graphics.FillRectangle(Brushes.Gray, e.Bounds);
             }
             else
             {
                 // Set the tab's font to regular and use the default text color
                 _textBrush = new SolidBrush(e.ForeColor);
-                _tabFont = new Font(e.Font.FontFamily, (float)24, GraphicsUnit.Pixel);
+                _tabFont = new Font(e.Font.FontFamily, 24, GraphicsUnit.Pixel);
                 _graphics.FillRectangle(Brushes.Silver, e.Bounds);
             }
 
@@ -135,11 +135,11 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int DVTID = Convert.ToInt32(dgActiveJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgActiveJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 
-                    mdi.ShowJobDetails(DVTID, false);
+                    mdi.ShowJobDetails(jobID, false);
                 }
             }
             catch (DataLayerCustomException ex)
@@ -172,11 +172,11 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int DVTID = Convert.ToInt32(dgOpenJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgOpenJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 
-                    mdi.ShowJobDetails(DVTID, false);
+                    mdi.ShowJobDetails(jobID, false);
                 }
             }
             catch (DataLayerCustomException ex)
@@ -208,11 +208,11 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int DVTID = Convert.ToInt32(dgClosedJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgClosedJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 
-                    mdi.ShowJobDetails(DVTID, false);
+                    mdi.ShowJobDetails(jobID, false);
                 }
             }
             catch (DataLayerCustomException ex)
@@ -245,11 +245,11 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int DVTID = Convert.ToInt32(dgHeldJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgHeldJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 
-                    mdi.ShowJobDetails(DVTID, true);
+                    mdi.ShowJobDetails(jobID, true);
                 }
             }
             catch (DataLayerCustomException ex)

@@ -92,7 +92,7 @@ namespace DalteTor.UI.ChildForms
             this.Qty = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgDestination = new System.Windows.Forms.DataGridView();
             this.CurrLoc = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Assigned = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Origin = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Destination = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Seal = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Type = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -593,7 +593,7 @@ namespace DalteTor.UI.ChildForms
             this.dgDestination.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgDestination.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.CurrLoc,
-            this.Assigned,
+            this.Origin,
             this.Destination,
             this.Seal,
             this.Type,
@@ -624,17 +624,17 @@ namespace DalteTor.UI.ChildForms
             this.CurrLoc.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.CurrLoc.Width = 155;
             // 
-            // Assigned
+            // Origin
             // 
-            this.Assigned.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.Origin.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle17.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Assigned.DefaultCellStyle = dataGridViewCellStyle17;
-            this.Assigned.Frozen = true;
-            this.Assigned.HeaderText = "Origin";
-            this.Assigned.MinimumWidth = 135;
-            this.Assigned.Name = "Assigned";
-            this.Assigned.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Assigned.Width = 135;
+            this.Origin.DefaultCellStyle = dataGridViewCellStyle17;
+            this.Origin.Frozen = true;
+            this.Origin.HeaderText = "Origin";
+            this.Origin.MinimumWidth = 135;
+            this.Origin.Name = "Origin";
+            this.Origin.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Origin.Width = 135;
             // 
             // Destination
             // 
@@ -1198,7 +1198,7 @@ namespace DalteTor.UI.ChildForms
         private System.Windows.Forms.TextBox txtLocWt;
 
         private System.Windows.Forms.DataGridViewTextBoxColumn CurrLoc;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Assigned;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Origin;
         private System.Windows.Forms.DataGridViewTextBoxColumn Destination;
         private System.Windows.Forms.DataGridViewTextBoxColumn Seal;
         private System.Windows.Forms.DataGridViewTextBoxColumn Type;

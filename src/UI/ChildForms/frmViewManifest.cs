@@ -247,7 +247,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            string methodName = string.Empty;
+            string errorMessage = string.Empty;
             try
             {
                 PageIndex = PageIndex + 1;
@@ -284,8 +284,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                methodName = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnNext_Click " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(methodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnNext_Click " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
 
@@ -298,7 +298,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnPrev_Click(object sender, EventArgs e)
         {
-            string methodName = string.Empty;
+            string errorMessage = string.Empty;
             try
             {
                 PageIndex = PageIndex - 1;
@@ -335,8 +335,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                methodName = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnPrev_Click " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(methodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnPrev_Click " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
 
@@ -347,7 +347,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnNextEquip_Click(object sender, EventArgs e)
         {
-            string methodName = string.Empty;
+            string errorMessage = string.Empty;
             try
             {
                 PageIndexEquip = PageIndexEquip + 1;
@@ -380,8 +380,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                methodName = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnNextEquip_Click " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(methodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnNextEquip_Click " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
 
@@ -394,7 +394,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnPrevEquip_Click(object sender, EventArgs e)
         {
-            string methodName = string.Empty;
+            string errorMessage = string.Empty;
             try
             {
                 PageIndexEquip = PageIndexEquip - 1;
@@ -427,8 +427,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                methodName = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnPrevEquip_Click " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(methodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnPrevEquip_Click " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
 
@@ -439,7 +439,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnNextFlags_Click(object sender, EventArgs e)
         {
-            string methodName = string.Empty;
+            string errorMessage = string.Empty;
             try
             {
                 PageIndexFlags = PageIndexFlags + 1;
@@ -472,8 +472,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                methodName = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnNextFlags_Click " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(methodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnNextFlags_Click " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
 
@@ -484,7 +484,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnPrevFlags_Click(object sender, EventArgs e)
         {
-            string methodName = string.Empty;
+            string errorMessage = string.Empty;
             try
             {
                 PageIndexFlags = PageIndexFlags - 1;
@@ -517,8 +517,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                methodName = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnPrevFlags_Click " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(methodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:btnPrevFlags_Click " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
 
@@ -609,7 +609,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e">The <see cref="System.Windows.Forms.DataGridViewCellEventArgs"/> instance containing the event data.</param>
         private void dgProNumber_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            string methodName = string.Empty;
+            string errorMessage = string.Empty;
             try
             {
                 if (e.RowIndex >= 0)
@@ -643,8 +643,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                methodName = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:dgProNumber_CellClick " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(methodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:dgProNumber_CellClick " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
         #endregion
@@ -830,8 +830,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    string errorMethod = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(errorMethod + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    string errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -1056,8 +1056,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    string errorMethod = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(errorMethod + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    string errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
 
                 }
             }
@@ -1128,8 +1128,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    string errorMethod = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(errorMethod + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    string errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -1215,8 +1215,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    string errorMethod = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(errorMethod + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    string errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
 
                 }
             }
@@ -1330,8 +1330,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    string errorMethod = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(errorMethod + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    string errorMessage = "ViewName: TelmeMex.View " + "ClassType:" + this.GetType().Name + " MethodName:" + methodName + " Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(errorMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }

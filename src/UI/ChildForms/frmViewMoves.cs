@@ -729,17 +729,17 @@ namespace DalteTor.UI.ChildForms
             {
                 string Output = string.Empty;
 
-                int TotalRecords = 0;
-                const string DirectioActive = "DESC";
-                const string SortActive = "ID";
+                int totalRecords = 0;
+                const string sortDirection = "DESC";
+                const string sortColumn = "ID";
                 const int intPageSize = 100;
                 const int intPageIndex = 1;
                 this.dtMoves = this.moveHistoryPresenter.getMoveHeaders(ref Output,
                     intPageIndex,
                     intPageSize,
-                    SortActive,
-                    DirectioActive,
-                    ref TotalRecords,
+                    sortColumn,
+                    sortDirection,
+                    ref totalRecords,
                     statusFilter);
 
                 if (Output == "N")
