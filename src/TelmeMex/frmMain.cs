@@ -1289,7 +1289,7 @@ namespace TelmeMex
                 {
                     mdiChildss.IntialCheckFlag = false;
                 }
-                mdiChildss.PageCount = 1;
+                mdiChildss.PageCount = (int)frmMoveFreight.GridColumn.StartPage;
                 mdiChildss.BillNo = billNo;
             }
             ShowMdiForm(mdiChildss);

@@ -21,7 +21,7 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnNew_Click(object sender, EventArgs e)
         {
-            string MethodName = string.Empty;
+            string exceptionMessage = string.Empty;
             try
             {
                 string WSReturnStat = string.Empty;
@@ -150,8 +150,8 @@ namespace DalteTor.UI.ChildForms
             }
             catch (Exception ex)
             {
-                MethodName = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "btnNew_Click" + " " + "Errormessage: " + ex.Message;
-                mdi.ShowMsgDialog(MethodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                exceptionMessage = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "btnNew_Click" + " " + "Errormessage: " + ex.Message;
+                mdi.ShowMsgDialog(exceptionMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
             }
         }
 
@@ -185,15 +185,15 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnPoison_Click(object sender, EventArgs e)
         {
-            string MethodName = string.Empty;
-            DataTable DTAddPoisonAlert = null;
+            string exceptionMessage = string.Empty;
+            DataTable dtBillFlag = null;
             if (mdi.ShowYesNoDialog("Are you sure you want to Add Poison Alert?", "Dockworker", false) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
                     string WSReturnStat = string.Empty;
                     int intBillFlagRefId = Convert.ToInt32(AllFlags["X"]);
-                    DTAddPoisonAlert = moveFreightPresenter.addBillFlag(objLoginType, ref WSReturnStat, this.BillID, intBillFlagRefId, "Y", "Y");
+                    dtBillFlag = moveFreightPresenter.addBillFlag(objLoginType, ref WSReturnStat, this.BillID, intBillFlagRefId, "Y", "Y");
                     if (WSReturnStat == "N")
                     {
 
@@ -209,47 +209,47 @@ namespace DalteTor.UI.ChildForms
 
                     }
                     else
-                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                             {
                                 mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                             }
                             else
-                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0008)
+                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0008)
                                 {
                                     mdi.ShowMsgDialog("Value cannot be blank/zero.", "Dockworker", false, false, false);
                                 }
                                 else
-                                    if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0026)
+                                    if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0026)
                                     {
                                         mdi.ShowMsgDialog("Duplicate Key Error", "Dockworker", false, false, false);
                                     }
                                     else
-                                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
+                                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
                                         {
-                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != DBNull.Value ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
+                                            lblPickUpDoorMsg.Text = dtBillFlag.Rows[0]["HELPMESSAGE"] != DBNull.Value ? dtBillFlag.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
                                             lblPickUpDoorMsg.Visible = true;
                                         }
                                         else
-                                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0052)
+                                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0052)
                                             {
                                                 mdi.ShowMsgDialog("RI constraint error on delete.", "Dockworker", false, false, false);
                                             }
                                             else
-                                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                                                 {
                                                     mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                                                 }
-                                                else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                                                else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                                                 {
                                                     mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                                                 }
                                                 else
-                                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
 
                 }
                 catch (DalteTor.ExceptionHelper.DataLayerCustomException ex)
@@ -262,8 +262,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    MethodName = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(MethodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    exceptionMessage = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(exceptionMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -280,15 +280,15 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnInHale_Click(object sender, EventArgs e)
         {
-            string MethodName = string.Empty;
-            DataTable DTAddPoisonAlert = null;
+            string exceptionMessage = string.Empty;
+            DataTable dtBillFlag = null;
             if (mdi.ShowYesNoDialog("Are you sure you want to Add InHale Alert?", "Dockworker", false) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
                     string WSReturnStat = string.Empty;
                     int intBillFlagRefId = Convert.ToInt32(AllFlags["Y"]);
-                    DTAddPoisonAlert = moveFreightPresenter.addBillFlag(objLoginType, ref WSReturnStat, this.BillID, intBillFlagRefId, "Y", "Y");
+                    dtBillFlag = moveFreightPresenter.addBillFlag(objLoginType, ref WSReturnStat, this.BillID, intBillFlagRefId, "Y", "Y");
                     if (WSReturnStat == "N")
                     {
 
@@ -306,47 +306,47 @@ namespace DalteTor.UI.ChildForms
 
                     }
                     else
-                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                             {
                                 mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                             }
                             else
-                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0008)
+                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0008)
                                 {
                                     mdi.ShowMsgDialog("Value cannot be blank/zero.", "Dockworker", false, false, false);
                                 }
                                 else
-                                    if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0026)
+                                    if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0026)
                                     {
                                         mdi.ShowMsgDialog("Duplicate Key Error", "Dockworker", false, false, false);
                                     }
                                     else
-                                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
+                                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
                                         {
-                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != DBNull.Value ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
+                                            lblPickUpDoorMsg.Text = dtBillFlag.Rows[0]["HELPMESSAGE"] != DBNull.Value ? dtBillFlag.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
                                             lblPickUpDoorMsg.Visible = true;
                                         }
                                         else
-                                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0052)
+                                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0052)
                                             {
                                                 mdi.ShowMsgDialog("RI constraint error on delete.", "Dockworker", false, false, false);
                                             }
                                             else
-                                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                                                 {
                                                     mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                                                 }
-                                                else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                                                else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                                                 {
                                                     mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                                                 }
                                                 else
-                                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
 
 
                 }
@@ -360,8 +360,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    MethodName = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(MethodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    exceptionMessage = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(exceptionMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -376,15 +376,15 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnConsumable_MouseUp(object sender, MouseEventArgs e)
         {
-            string MethodName = string.Empty;
-            DataTable DTAddPoisonAlert = null;
+            string exceptionMessage = string.Empty;
+            DataTable dtBillFlag = null;
             if (mdi.ShowYesNoDialog("Are you sure you want to Add Consumable Alert?", "Dockworker", false) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
                     string WSReturnStat = string.Empty;
                     int intBillFlagRefId = Convert.ToInt32(AllFlags["C"]);
-                    DTAddPoisonAlert = moveFreightPresenter.addBillFlag(objLoginType, ref WSReturnStat, this.BillID, intBillFlagRefId, "Y", "Y");
+                    dtBillFlag = moveFreightPresenter.addBillFlag(objLoginType, ref WSReturnStat, this.BillID, intBillFlagRefId, "Y", "Y");
                     if (WSReturnStat == "N")
                     {
 
@@ -401,47 +401,47 @@ namespace DalteTor.UI.ChildForms
 
                     }
                     else
-                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                             {
                                 mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                             }
                             else
-                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0008)
+                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0008)
                                 {
                                     mdi.ShowMsgDialog("Value cannot be blank/zero.", "Dockworker", false, false, false);
                                 }
                                 else
-                                    if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0026)
+                                    if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0026)
                                     {
                                         mdi.ShowMsgDialog("Duplicate Key Error", "Dockworker", false, false, false);
                                     }
                                     else
-                                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
+                                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0027)
                                         {
-                                            lblPickUpDoorMsg.Text = DTAddPoisonAlert.Rows[0]["HELPMESSAGE"] != DBNull.Value ? DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
+                                            lblPickUpDoorMsg.Text = dtBillFlag.Rows[0]["HELPMESSAGE"] != DBNull.Value ? dtBillFlag.Rows[0]["HELPMESSAGE"].ToString() : ErrorCodes.GetErrorDescription(ErrorCodes.FMA0027).ToString();
                                             lblPickUpDoorMsg.Visible = true;
                                         }
                                         else
-                                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0052)
+                                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0052)
                                             {
                                                 mdi.ShowMsgDialog("RI constraint error on delete.", "Dockworker", false, false, false);
                                             }
                                             else
-                                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                                                 {
                                                     mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                                                 }
-                                                else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                                                else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                                                 {
                                                     mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                                                 }
                                                 else
-                                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                                    mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
 
 
                 }
@@ -455,8 +455,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    MethodName = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(MethodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    exceptionMessage = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(exceptionMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -491,19 +491,19 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void pbPoison_MouseUp(object sender, MouseEventArgs e)
         {
-            string MethodName = string.Empty;
-            DataTable DTAddPoisonAlert = null;
+            string exceptionMessage = string.Empty;
+            DataTable dtBillFlag = null;
             if (mdi.ShowYesNoDialog("Are you sure you want to remove Poison Alert?", "Dockworker", false) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
                     string WSReturnStat = string.Empty;
                     int PoisonFlagIndex = AllAddedFlags.IndexOf(AllFlags["X"]);
-                    DTAddPoisonAlert = billPresenter.getBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]));
+                    dtBillFlag = billPresenter.getBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]));
                     if (WSReturnStat == "N")
                     {
-                        string charupdatetimestamp = DTAddPoisonAlert.Rows[0]["CHARUPDATETIMESTAMP"] != null ? DTAddPoisonAlert.Rows[0]["CHARUPDATETIMESTAMP"].ToString().Trim() : string.Empty;
-                        DTAddPoisonAlert = billPresenter.DeleteBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]), charupdatetimestamp);
+                        string charupdatetimestamp = dtBillFlag.Rows[0]["CHARUPDATETIMESTAMP"] != null ? dtBillFlag.Rows[0]["CHARUPDATETIMESTAMP"].ToString().Trim() : string.Empty;
+                        dtBillFlag = billPresenter.DeleteBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]), charupdatetimestamp);
                         if (WSReturnStat == "N")
                         {
                             pbPoison.Visible = false;
@@ -513,56 +513,56 @@ namespace DalteTor.UI.ChildForms
 
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                             }
-                            else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                            else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                             }
                             else
-                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                                 {
                                     mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                                 }
                                 else
-                                    if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0002)
+                                    if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0002)
                                     {
                                         mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0002).ToString(), "Dockworker", false, false, false);
                                     }
                                     else
-                                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0051)
+                                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0051)
                                         {
                                             mdi.ShowMsgDialog("RI constraint error on delete.", "Dockworker", false, false, false);
                                         }
-                                        else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                                        else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                                         {
                                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                                         }
                                         else
-                                            mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                            mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                     }
                     else
-                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                         }
-                        else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                        else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                             {
                                 mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                             }
-                            else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                            else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                             }
                             else
-                                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                 }
                 catch (DalteTor.ExceptionHelper.DataLayerCustomException ex)
                 {
@@ -574,8 +574,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    MethodName = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(MethodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    exceptionMessage = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbPoison_MouseUp" + " " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(exceptionMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -587,19 +587,19 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void pbInhale_MouseUp(object sender, MouseEventArgs e)
         {
-            string MethodName = string.Empty;
-            DataTable DTAddPoisonAlert = null;
+            string exceptionMessage = string.Empty;
+            DataTable dtBillFlag = null;
             if (mdi.ShowYesNoDialog("Are you sure you want to remove Inhale Alert?", "Dockworker", false) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
                     string WSReturnStat = string.Empty;
-                    int PoisonFlagIndex = AllAddedFlags.IndexOf(AllFlags["Y"]);
-                    DTAddPoisonAlert = billPresenter.getBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]));
+                    int InhaleFlagIndex = AllAddedFlags.IndexOf(AllFlags["Y"]);
+                    dtBillFlag = billPresenter.getBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[InhaleFlagIndex]));
                     if (WSReturnStat == "N")
                     {
-                        string charupdatetimestamp = DTAddPoisonAlert.Rows[0]["CHARUPDATETIMESTAMP"] != null ? DTAddPoisonAlert.Rows[0]["CHARUPDATETIMESTAMP"].ToString().Trim() : string.Empty;
-                        DTAddPoisonAlert = billPresenter.DeleteBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]), charupdatetimestamp);
+                        string charupdatetimestamp = dtBillFlag.Rows[0]["CHARUPDATETIMESTAMP"] != null ? dtBillFlag.Rows[0]["CHARUPDATETIMESTAMP"].ToString().Trim() : string.Empty;
+                        dtBillFlag = billPresenter.DeleteBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[InhaleFlagIndex]), charupdatetimestamp);
                         if (WSReturnStat == "N")
                         {
                             pbInhale.Visible = false;
@@ -608,56 +608,56 @@ namespace DalteTor.UI.ChildForms
                             btnInhale.Enabled = true;
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                             }
-                            else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                            else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                             }
                             else
-                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                                 {
                                     mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                                 }
                                 else
-                                    if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0002)
+                                    if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0002)
                                     {
                                         mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0002).ToString(), "Dockworker", false, false, false);
                                     }
                                     else
-                                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0051)
+                                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0051)
                                         {
                                             mdi.ShowMsgDialog("RI constraint error on delete.", "Dockworker", false, false, false);
                                         }
-                                        else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                                        else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                                         {
                                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                                         }
                                         else
-                                            mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                            mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                     }
                     else
-                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                         }
-                        else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                        else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                             {
                                 mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                             }
-                            else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                            else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                             }
                             else
-                                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                 }
                 catch (DalteTor.ExceptionHelper.DataLayerCustomException ex)
                 {
@@ -669,8 +669,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    MethodName = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbInhale_MouseUp" + " " + "Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(MethodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    exceptionMessage = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbInhale_MouseUp" + " " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(exceptionMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -682,19 +682,19 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void pbConsumable_MouseUp(object sender, MouseEventArgs e)
         {
-            string MethodName = string.Empty;
-            DataTable DTAddPoisonAlert = null;
+            string exceptionMessage = string.Empty;
+            DataTable dtBillFlag = null;
             if (mdi.ShowYesNoDialog("Are you sure you want to remove Consumable Alert?", "Dockworker", false) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
                     string WSReturnStat = string.Empty;
-                    int PoisonFlagIndex = AllAddedFlags.IndexOf(AllFlags["C"]);
-                    DTAddPoisonAlert = billPresenter.getBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]));
+                    int ConsumableFlagIndex = AllAddedFlags.IndexOf(AllFlags["C"]);
+                    dtBillFlag = billPresenter.getBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[ConsumableFlagIndex]));
                     if (WSReturnStat == "N")
                     {
-                        string charupdatetimestamp = DTAddPoisonAlert.Rows[0]["CHARUPDATETIMESTAMP"] != null ? DTAddPoisonAlert.Rows[0]["CHARUPDATETIMESTAMP"].ToString().Trim() : string.Empty;
-                        DTAddPoisonAlert = billPresenter.DeleteBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[PoisonFlagIndex]), charupdatetimestamp);
+                        string charupdatetimestamp = dtBillFlag.Rows[0]["CHARUPDATETIMESTAMP"] != null ? dtBillFlag.Rows[0]["CHARUPDATETIMESTAMP"].ToString().Trim() : string.Empty;
+                        dtBillFlag = billPresenter.DeleteBillFlag(ref WSReturnStat, this.BillID, Convert.ToInt32(AllAddedFlags[ConsumableFlagIndex]), charupdatetimestamp);
                         if (WSReturnStat == "N")
                         {
                             pbConsumable.Visible = false;
@@ -703,57 +703,57 @@ namespace DalteTor.UI.ChildForms
                             btnConsumable.Enabled = true;
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                             }
-                            else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                            else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                             }
                             else
-                                if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                                if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                                 {
                                     mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                                 }
                                 else
-                                    if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0002)
+                                    if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0002)
                                     {
                                         mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0002).ToString(), "Dockworker", false, false, false);
 
                                     }
                                     else
-                                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0051)
+                                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0051)
                                         {
                                             mdi.ShowMsgDialog("RI constraint error on delete.", "Dockworker", false, false, false);
                                         }
-                                        else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                                        else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                                         {
                                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                                         }
                                         else
-                                            mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                            mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                     }
                     else
-                        if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
+                        if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0003)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA0003).ToString(), "Dockworker", false, false, false);
                         }
-                        else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
+                        else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9999)
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9999).ToString(), "Dockworker", false, false, false);
                         }
                         else
-                            if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
+                            if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA0004)
                             {
                                 mdi.ShowMsgDialog("Row Not Found.", "Dockworker", false, false, false);
                             }
-                            else if (DTAddPoisonAlert.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
+                            else if (dtBillFlag.Rows[0]["CODE"].ToString() == ErrorCodes.FMA9997)
                             {
                                 mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription(ErrorCodes.FMA9997).ToString(), "Dockworker", false, false, false);
                             }
                             else
-                                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + DTAddPoisonAlert.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
+                                mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dtBillFlag.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                 }
                 catch (DalteTor.ExceptionHelper.DataLayerCustomException ex)
                 {
@@ -765,8 +765,8 @@ namespace DalteTor.UI.ChildForms
                 }
                 catch (Exception ex)
                 {
-                    MethodName = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbConsumable_MouseUp" + " " + "Errormessage: " + ex.Message;
-                    mdi.ShowMsgDialog(MethodName + " Please contact Help Desk.", "Dockworker", false, false, false);
+                    exceptionMessage = "ViewName: " + "TelmeMex.View" + " " + "ClassType:" + this.GetType().Name + " " + "MethodName:" + "pbConsumable_MouseUp" + " " + "Errormessage: " + ex.Message;
+                    mdi.ShowMsgDialog(exceptionMessage + " Please contact Help Desk.", "Dockworker", false, false, false);
                 }
             }
         }
@@ -779,9 +779,9 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnFreightBill_Click(object sender, EventArgs e)
         {
-            if (PageCount == 1)
+            if (PageCount == (int)GridColumn.StartPage)
                 txtBillNo.Focus();
-            EnableRightPanel(1, false);
+            EnableRightPanel((int)GridColumn.StartPage, false);
         }
 
         /// <summary>
@@ -791,9 +791,9 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnDropLocation_Click(object sender, EventArgs e)
         {
-            if (PageCount == 1)
+            if (PageCount == (int)GridColumn.StartPage)
                 txtBillNo.Focus();
-            EnableRightPanel(5, false);
+            EnableRightPanel((int)GridColumn.DropPage, false);
 
             GetBillDataForAMT("N", "Y", "N", "N", "N");
             BindDropLocationData();
@@ -806,9 +806,9 @@ namespace DalteTor.UI.ChildForms
         /// <param name="e"></param>
         private void btnCurrentLocations_Click(object sender, EventArgs e)
         {
-            if (PageCount == 1)
+            if (PageCount == (int)GridColumn.StartPage)
                 txtBillNo.Focus();
-            EnableRightPanel(3, false);
+            EnableRightPanel((int)GridColumn.PickUpPage, false);
 
             GetBillDataForAMT("Y", "N", "N", "N", "N");
             BindCurrLocationData();

@@ -74,10 +74,10 @@ namespace DalteTor.UI.ChildForms
                 {
                     string strIsError = string.Empty;
                     long iTransactionID = string.IsNullOrEmpty(dgWeigh.SelectedRows[0].Cells[0].Value.ToString()) ? 0 : Convert.ToInt32(dgWeigh.SelectedRows[0].Cells[0].Value.ToString().Trim());
-                    string strWeight = string.IsNullOrEmpty(dgWeigh.SelectedRows[0].Cells[7].Value.ToString()) ? "" : dgWeigh.SelectedRows[0].Cells[7].Value.ToString().Trim();
+                    string strCharUpdateTimestamp = string.IsNullOrEmpty(dgWeigh.SelectedRows[0].Cells[7].Value.ToString()) ? "" : dgWeigh.SelectedRows[0].Cells[7].Value.ToString().Trim();
                     if (iTransactionID != 0)
                     {
-                        DataTable dtMarkDeleteMove = moveFreightPresenter.DeleteMoveDetail(ref strIsError, strWeight, iTransactionID);
+                        DataTable dtMarkDeleteMove = moveFreightPresenter.DeleteMoveDetail(ref strIsError, strCharUpdateTimestamp, iTransactionID);
                         if (strIsError == "N")
                         {
                             GetHistoryDataTable();
@@ -357,7 +357,7 @@ namespace DalteTor.UI.ChildForms
             TotalRecordsSpBay = 0;
             startIndexSpBay = 0;
             BindSpBayData();
-            EnableRightPanel(5, true);
+            EnableRightPanel((int)GridColumn.DropPage, true);
         }
         private void btnSameUnit_MouseUp(object sender, MouseEventArgs e)
         {
@@ -367,7 +367,7 @@ namespace DalteTor.UI.ChildForms
         }
         private void btnNoWgt_MouseUp(object sender, MouseEventArgs e)
         {
-            if (Convert.ToInt32(ExtractnumericfromString(txtWt.Text)) <= 0)
+            if (ExtractnumericfromString(txtWt.Text) <= 0)
             {
                 IsNoWgt = true;
             }
@@ -490,42 +490,24 @@ namespace DalteTor.UI.ChildForms
             {
                 if (ex.Errormessage.Contains("communication error"))
                 {
-                    StreamWriter sw = File.AppendText("C:\\ProgramData\\Logger.txt");
-                    try
+                    using (StreamWriter sw = File.AppendText("C:\\ProgramData\\Logger.txt"))
                     {
                         CommonMethods.LogForkLiftID("Exception Message" + ex.Errormessage + " DateTime : " + DateTime.Now + "\r\n", sw);
-                    }
-                    finally
-                    {
-                        if (sw != null)
-                            ((IDisposable)sw).Dispose();
                     }
                     if (attempt < 3)
                     {
 
                         attempt++;
-                        StreamWriter sw2 = File.AppendText("C:\\ProgramData\\Logger.txt");
-                        try
+                        using (StreamWriter sw = File.AppendText("C:\\ProgramData\\Logger.txt"))
                         {
-                            CommonMethods.LogForkLiftID("Exception caught on attempt" + attempt + " - will retry after delay 3 seconds. \r\n", sw2);
-                        }
-                        finally
-                        {
-                            if (sw2 != null)
-                                ((IDisposable)sw2).Dispose();
+                            CommonMethods.LogForkLiftID("Exception caught on attempt" + attempt + " - will retry after delay 3 seconds. \r\n", sw);
                         }
                         Thread.Sleep((int)TimeSpan.FromSeconds(3).TotalMilliseconds);
                         if (ValidateBill())
                         {
-                            StreamWriter sw3 = File.AppendText("C:\\ProgramData\\Logger.txt");
-                            try
+                            using (StreamWriter sw = File.AppendText("C:\\ProgramData\\Logger.txt"))
                             {
-                                CommonMethods.LogForkLiftID("Success DateTime : " + DateTime.Now + "\r\n", sw3);
-                            }
-                            finally
-                            {
-                                if (sw3 != null)
-                                    ((IDisposable)sw3).Dispose();
+                                CommonMethods.LogForkLiftID("Success DateTime : " + DateTime.Now + "\r\n", sw);
                             }
                             return true;
                         }
@@ -585,11 +567,10 @@ namespace DalteTor.UI.ChildForms
             {
                 if (UnMaskBillNo.Length == 10)
                 {
-                    DataTable dt = dtFCodes;
                     if (dtFCodes != null)
                     {
 
-                        foreach (DataRow dr in dt.Rows)
+                        foreach (DataRow dr in dtFCodes.Rows)
                         {
 
                             if (!AllFlags.Contains(dr["FLAGCODE"]))
@@ -676,12 +657,12 @@ namespace DalteTor.UI.ChildForms
                             }
                             int indx = dgDropAssign.Rows.Add();
 
-                            dgDropAssign.Rows[indx].Cells[1].Value = locationDisplay;
-                            dgDropAssign.Rows[indx].Cells[2].Value = trailerNumber;
-                            dgDropAssign.Rows[indx].Cells[3].Value = dr["LOADPOSITION"] != null ? dr["LOADPOSITION"].ToString().Trim() : string.Empty;
-                            dgDropAssign.Rows[indx].Cells[4].Value = dr["FLAGDISPLAY"] != null ? dr["FLAGDISPLAY"].ToString().Trim() : string.Empty;
-                            dgDropAssign.Rows[indx].Cells[6].Value = dr["USEDISPLAY"] != null ? dr["USEDISPLAY"].ToString().Trim() : string.Empty;
-                            dgDropAssign.Rows[indx].Cells[7].Value = dr["UPDATETIMESTAMP"] != DBNull.Value ? ((DateTime)dr["UPDATETIMESTAMP"]).ToString("MM/dd/yyyy @ HH:mm") : string.Empty;
+                            dgDropAssign.Rows[indx].Cells[(int)GridColumn.Location].Value = locationDisplay;
+                            dgDropAssign.Rows[indx].Cells[(int)GridColumn.Trailer].Value = trailerNumber;
+                            dgDropAssign.Rows[indx].Cells[(int)GridColumn.Pos].Value = dr["LOADPOSITION"] != null ? dr["LOADPOSITION"].ToString().Trim() : string.Empty;
+                            dgDropAssign.Rows[indx].Cells[(int)GridColumn.Flags].Value = dr["FLAGDISPLAY"] != null ? dr["FLAGDISPLAY"].ToString().Trim() : string.Empty;
+                            dgDropAssign.Rows[indx].Cells[(int)GridColumn.Definition].Value = dr["USEDISPLAY"] != null ? dr["USEDISPLAY"].ToString().Trim() : string.Empty;
+                            dgDropAssign.Rows[indx].Cells[(int)GridColumn.TIMESTAMP].Value = dr["UPDATETIMESTAMP"] != DBNull.Value ? ((DateTime)dr["UPDATETIMESTAMP"]).ToString("MM/dd/yyyy @ HH:mm") : string.Empty;
                             if (dr["ISLOCKED"].ToString() == "Y")
                             {
                                 dgDropAssign.Rows[indx].Cells[0].Value = global::TelmeMex.View.Properties.Resources.stock_lock;

@@ -278,11 +278,11 @@ namespace DalteTor.UI.ChildForms
                             {
                                 this.dgLocation.Rows[addRow].DefaultCellStyle.BackColor = Color.Yellow;
                             }
-                            this.dgLocation.Rows[addRow].Cells[0].Value = (row["LOCATIONDISPLAY"] != null ? row["LOCATIONDISPLAY"].ToString().Trim() : string.Empty);
-                            this.dgLocation.Rows[addRow].Cells[1].Value = (row["TRAILERNUMBER"] != null ? row["TRAILERNUMBER"].ToString().Trim() : string.Empty);
-                            this.dgLocation.Rows[addRow].Cells[2].Value = (row["BILSTATUS"] != null ? row["BILSTATUS"].ToString().Trim() : string.Empty);
-                            this.dgLocation.Rows[addRow].Cells[3].Value = (row["HANDLINGUNITS"] != null ? row["HANDLINGUNITS"].ToString().Trim() : "0");
-                            TotalHandlingUnits += Convert.ToInt32(this.dgLocation.Rows[addRow].Cells[3].Value);
+                            this.dgLocation.Rows[addRow].Cells[(int)GridColumn.FinishLocation].Value = (row["LOCATIONDISPLAY"] != null ? row["LOCATIONDISPLAY"].ToString().Trim() : string.Empty);
+                            this.dgLocation.Rows[addRow].Cells[(int)GridColumn.FinishTrailer].Value = (row["TRAILERNUMBER"] != null ? row["TRAILERNUMBER"].ToString().Trim() : string.Empty);
+                            this.dgLocation.Rows[addRow].Cells[(int)GridColumn.FinishSts].Value = (row["BILSTATUS"] != null ? row["BILSTATUS"].ToString().Trim() : string.Empty);
+                            this.dgLocation.Rows[addRow].Cells[(int)GridColumn.FinishHU].Value = (row["HANDLINGUNITS"] != null ? row["HANDLINGUNITS"].ToString().Trim() : "0");
+                            TotalHandlingUnits += Convert.ToInt32(this.dgLocation.Rows[addRow].Cells[(int)GridColumn.FinishHU].Value);
                             IsFinalLocation = row["ISFINAL"] != null ? row["ISFINAL"].ToString().Trim().ToUpper() : string.Empty;
 
                             if (IsFinalLocation == "Y")
@@ -296,8 +296,8 @@ namespace DalteTor.UI.ChildForms
                                 btnEquipmentSubtract.Enabled = false;
                             }
                         }
-                        this.dgLocation.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                        this.dgLocation.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                        this.dgLocation.Columns[(int)GridColumn.FinishHU].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                        this.dgLocation.Columns[(int)GridColumn.FinishLocation].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                         this.dgLocation.ClearSelection();
                     }
                     else
@@ -467,20 +467,20 @@ namespace DalteTor.UI.ChildForms
             this.dgBill.Rows.Clear();
             this.dgBill.RowTemplate.Height = 65;
             this.dgBill.Rows.Add(3);
-            dgBill.Rows[0].Cells[0].Value = "HU";
-            dgBill.Rows[0].Cells[1].Value = BillUnits;
-            dgBill.Rows[0].Cells[2].Value = MoveUnits;
-            dgBill.Rows[0].Cells[3].Value = UnitsDiff;
-            dgBill.Rows[1].Cells[0].Value = "Wgt";
-            dgBill.Rows[1].Cells[1].Value = lblPnlWt.Text;
-            dgBill.Rows[1].Cells[2].Value = DetailWts;
-            dgBill.Rows[1].Cells[3].Value = ExtractnumericfromString((lblPnlWt.Text).Replace(",", "")) - DetailWts;
+            dgBill.Rows[0].Cells[(int)GridColumn.Type].Value = "HU";
+            dgBill.Rows[0].Cells[(int)GridColumn.Bill].Value = BillUnits;
+            dgBill.Rows[0].Cells[(int)GridColumn.Move].Value = MoveUnits;
+            dgBill.Rows[0].Cells[(int)GridColumn.Diff].Value = UnitsDiff;
+            dgBill.Rows[1].Cells[(int)GridColumn.Type].Value = "Wgt";
+            dgBill.Rows[1].Cells[(int)GridColumn.Bill].Value = lblPnlWt.Text;
+            dgBill.Rows[1].Cells[(int)GridColumn.Move].Value = DetailWts;
+            dgBill.Rows[1].Cells[(int)GridColumn.Diff].Value = ExtractnumericfromString((lblPnlWt.Text).Replace(",", "")) - DetailWts;
 
-            dgBill.Rows[0].Cells[3].Style.BackColor = dgBill.Rows[0].Cells[3].Value.ToString() == "0" ? Color.Lime : Color.Yellow;
-            dgBill.Rows[1].Cells[3].Style.BackColor = dgBill.Rows[1].Cells[3].Value.ToString() == "0" ? Color.Lime : Color.Yellow;
-            dgBill.Rows[2].Cells[0].Value = "Wgt HU";
-            dgBill.Rows[2].Cells[1].Value = DetailUnits;
-            this.dgBill.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dgBill.Rows[0].Cells[(int)GridColumn.Diff].Style.BackColor = dgBill.Rows[0].Cells[(int)GridColumn.Diff].Value.ToString() == "0" ? Color.Lime : Color.Yellow;
+            dgBill.Rows[1].Cells[(int)GridColumn.Diff].Style.BackColor = dgBill.Rows[1].Cells[(int)GridColumn.Diff].Value.ToString() == "0" ? Color.Lime : Color.Yellow;
+            dgBill.Rows[2].Cells[(int)GridColumn.Type].Value = "Wgt HU";
+            dgBill.Rows[2].Cells[(int)GridColumn.Bill].Value = DetailUnits;
+            this.dgBill.Columns[(int)GridColumn.Type].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             this.dgBill.ClearSelection();
         }
         private DataTable GetReasonDataTable()

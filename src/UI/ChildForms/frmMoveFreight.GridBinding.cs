@@ -53,9 +53,8 @@ namespace DalteTor.UI.ChildForms
                     dgDropLocation.RowTemplate.Height = GridSpBayRowHeight;
                     if(dtDropLocation !=null)
                     {
-                        int l;
                         dgDropLocation.Rows.Add(5);
-                        for (l = 0; l < dtDropLocation.Rows.Count; l++)
+                        for (int l = 0; l < dtDropLocation.Rows.Count; l++)
                         {
 
                             var stackposition = dtDropLocation.Rows[l]["STACKPOSITION"] != null ? Convert.ToInt32(dtDropLocation.Rows[l]["STACKPOSITION"]) : 0;
@@ -97,11 +96,11 @@ namespace DalteTor.UI.ChildForms
                         dgDropLocation.ClearSelection();
                         bool isFALocked = false;
                         dgDropAssign.RowTemplate.Height = 65;
-                        foreach (DataRow dt in dtDropLocation.Rows)
+                        foreach (DataRow dr in dtDropLocation.Rows)
                         {
-                            var stackposition = dt["STACKPOSITION"] != null ? Convert.ToInt32(dt["STACKPOSITION"]) : 0;
-                            var locationName = dt["LOCATIONDISPLAY"] != null ? dt["LOCATIONDISPLAY"].ToString().Trim() : string.Empty;
-                            var trailerNumber = dt["TRAILERNUMBER"] != null ? dt["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                            var stackposition = dr["STACKPOSITION"] != null ? Convert.ToInt32(dr["STACKPOSITION"]) : 0;
+                            var locationName = dr["LOCATIONDISPLAY"] != null ? dr["LOCATIONDISPLAY"].ToString().Trim() : string.Empty;
+                            var trailerNumber = dr["TRAILERNUMBER"] != null ? dr["TRAILERNUMBER"].ToString().Trim() : string.Empty;
                             if (stackposition != 0 && locationName.Contains("TLR"))
                             {
                                 locationName = locationName.Substring(0, 3) + "-BAY";
@@ -113,24 +112,24 @@ namespace DalteTor.UI.ChildForms
                             int rowIndex = dgDropAssign.Rows.Add();
                             // the lock and flag image cells stay blank (Mono draws a broken image for an empty one)
                             dgDropAssign.Rows[rowIndex].Cells[0].Value = dgDropAssign.Rows[rowIndex].Cells[5].Value = BlankImage;
-                            dgDropAssign.Rows[rowIndex].Cells[1].Value = locationName.Length >= 3 ? locationName.Substring(0, 3) : string.Empty;
+                            dgDropAssign.Rows[rowIndex].Cells[(int)GridColumn.Location].Value = locationName.Length >= 3 ? locationName.Substring(0, 3) : string.Empty;
                             if(locationName.Contains("TLR"))
                             {
-                                dgDropAssign.Rows[rowIndex].Cells[2].Value = dt["TRAILERNUMBER"] != null ? dt["TRAILERNUMBER"].ToString().Trim() : string.Empty;
+                                dgDropAssign.Rows[rowIndex].Cells[(int)GridColumn.Trailer].Value = dr["TRAILERNUMBER"] != null ? dr["TRAILERNUMBER"].ToString().Trim() : string.Empty;
                             }else
                             {
-                                dgDropAssign.Rows[rowIndex].Cells[2].Value = "BAY";
+                                dgDropAssign.Rows[rowIndex].Cells[(int)GridColumn.Trailer].Value = "BAY";
                             }
                             
-                            dgDropAssign.Rows[rowIndex].Cells[3].Value = dt["LOADPOSITION"] != null ? dt["LOADPOSITION"].ToString().Trim() : string.Empty;
-                            dgDropAssign.Rows[rowIndex].Cells[6].Value = dt["USEDISPLAY"] != null ? dt["USEDISPLAY"].ToString().Trim() : string.Empty;
-                            sortOrder = dt["sortOrder"] != null ? Convert.ToInt32(dt["sortOrder"].ToString()) : -1;
-                            if (sortOrder == 1 || dt["ISLOCKED"].ToString() == "Y")
+                            dgDropAssign.Rows[rowIndex].Cells[(int)GridColumn.Pos].Value = dr["LOADPOSITION"] != null ? dr["LOADPOSITION"].ToString().Trim() : string.Empty;
+                            dgDropAssign.Rows[rowIndex].Cells[(int)GridColumn.Definition].Value = dr["USEDISPLAY"] != null ? dr["USEDISPLAY"].ToString().Trim() : string.Empty;
+                            sortOrder = dr["sortOrder"] != null ? Convert.ToInt32(dr["sortOrder"].ToString()) : -1;
+                            if (sortOrder == 1 || dr["ISLOCKED"].ToString() == "Y")
                             {
-                                dgDropAssign.Rows[rowIndex].Cells[1].Style.Font = FirstDropFont;
+                                dgDropAssign.Rows[rowIndex].Cells[(int)GridColumn.Location].Style.Font = FirstDropFont;
 
                             }
-                            if (dt["ISLOCKED"].ToString() == "Y")
+                            if (dr["ISLOCKED"].ToString() == "Y")
                             {
                                 dgDropAssign.Rows[rowIndex].DefaultCellStyle.BackColor = Color.Lime;
                                 isFALocked = true;
@@ -374,16 +373,16 @@ namespace DalteTor.UI.ChildForms
             dv.Sort = "VALUEALPHA desc";
 
             dtSpBay = dv.ToTable();
-            DataTable dt2 = dtSpBay.Copy();
-            DataRow row1 = dtSpBay.Rows[0];
-            DataRow[] row2 = dtSpBay.Select("VALUEALPHA like '812%'");
-            DataRow[] row3 = dtSpBay.Select("VALUEALPHA like '810%'");
-            dtSpBay.Rows.Remove(row1);
-            dtSpBay.Rows.Remove(row2[0]);
-            dtSpBay.Rows.Remove(row3[0]);
-            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '810%'")[0].ItemArray);
-            dtSpBay.Rows.Add(dt2.Select("VALUEALPHA like '812%'")[0].ItemArray);
-            dtSpBay.Rows.Add(dt2.Rows[0].ItemArray);
+            DataTable sortedCopy = dtSpBay.Copy();
+            DataRow firstRow = dtSpBay.Rows[0];
+            DataRow[] rows812 = dtSpBay.Select("VALUEALPHA like '812%'");
+            DataRow[] rows810 = dtSpBay.Select("VALUEALPHA like '810%'");
+            dtSpBay.Rows.Remove(firstRow);
+            dtSpBay.Rows.Remove(rows812[0]);
+            dtSpBay.Rows.Remove(rows810[0]);
+            dtSpBay.Rows.Add(sortedCopy.Select("VALUEALPHA like '810%'")[0].ItemArray);
+            dtSpBay.Rows.Add(sortedCopy.Select("VALUEALPHA like '812%'")[0].ItemArray);
+            dtSpBay.Rows.Add(sortedCopy.Rows[0].ItemArray);
 
             return dtSpBay;
         }
@@ -429,7 +428,6 @@ namespace DalteTor.UI.ChildForms
         #region GetRuleCodeValuesBySetDWLOD
         private void GetRuleCodeValuesBySetDWLOD()
         {
-            DataTable dtRuleCodeValuesBySetDWLOD = null;
             string ErrorString = string.Empty;
             try
             {
@@ -440,9 +438,7 @@ namespace DalteTor.UI.ChildForms
                 }
                 if (null != objLoginType && objLoginType.dtRuleCodeValuesBySetDWLOD != null)
                 {
-                    dtRuleCodeValuesBySetDWLOD = objLoginType.dtRuleCodeValuesBySetDWLOD;
-
-                    foreach (DataRow dr in dtRuleCodeValuesBySetDWLOD.Rows)
+                    foreach (DataRow dr in objLoginType.dtRuleCodeValuesBySetDWLOD.Rows)
                     {
                         var longCode = dr["LONGCODE"] != null ? dr["LONGCODE"].ToString().Trim() : string.Empty;
                         if (longCode == "ALW-REDIRECT")
@@ -568,13 +564,13 @@ namespace DalteTor.UI.ChildForms
                     for (int i = startIndexEquip; i < endIndex; i++)
                     {
                         int intRowID = dgEquipment.Rows.Add();
-                        dgEquipment.Rows[intRowID].Cells[0].Value = dtEquipment.Rows[i]["SHORTDESCRIPTION"];
-                        dgEquipment.Rows[intRowID].Cells[1].Value = dtEquipment.Rows[i]["QUANTITY"];
-                        dgEquipment.Rows[intRowID].Cells[2].Value = dtEquipment.Rows[i]["MOVEEQUIPID"];
-                        dgEquipment.Rows[intRowID].Cells[4].Value = dtEquipment.Rows[i]["MOVEID"];
-                        dgEquipment.Rows[intRowID].Cells[3].Value = dtEquipment.Rows[i]["CHARUPDATETIMESTAMP"];
+                        dgEquipment.Rows[intRowID].Cells[(int)GridColumn.Equipment].Value = dtEquipment.Rows[i]["SHORTDESCRIPTION"];
+                        dgEquipment.Rows[intRowID].Cells[(int)GridColumn.EquipmentQty].Value = dtEquipment.Rows[i]["QUANTITY"];
+                        dgEquipment.Rows[intRowID].Cells[(int)GridColumn.EquipmentID].Value = dtEquipment.Rows[i]["MOVEEQUIPID"];
+                        dgEquipment.Rows[intRowID].Cells[(int)GridColumn.MovID].Value = dtEquipment.Rows[i]["MOVEID"];
+                        dgEquipment.Rows[intRowID].Cells[(int)GridColumn.UpdateTimeStamp].Value = dtEquipment.Rows[i]["CHARUPDATETIMESTAMP"];
                     }
-                    dgEquipment.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    dgEquipment.Columns[(int)GridColumn.EquipmentQty].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     CommonMethods.SetPagination(PageSizeEquip, PageIndexEquip, TotalRecordsEquip, this.btnNextEquip, this.btnPrevEquip);
                 }
                 else
@@ -619,8 +615,8 @@ namespace DalteTor.UI.ChildForms
                     string ErrorMessage = "N";
                     if (IsFinalLocation == "Y")
                     {
-                        string EquipmentList = GetEquipmentDetails();
-                        moveFreightPresenter.UpdateMoveEquipmentCounts(objLoginType, out ErrorMessage, MoveID, EquipmentList);
+                        string equipmentXml = GetEquipmentDetails();
+                        moveFreightPresenter.UpdateMoveEquipmentCounts(objLoginType, out ErrorMessage, MoveID, equipmentXml);
                     }
                     if (ErrorMessage == "N")
                     {

@@ -31,14 +31,14 @@ namespace DalteTor.UI.ChildForms
             pnlFinish.Visible = false;
             IsFinishPnlopen = false;
 
-            pnlPickupDoor.Visible = PageCount == 3 ? true : false;
+            pnlPickupDoor.Visible = PageCount == (int)GridColumn.PickUpPage ? true : false;
             if (pnlPickupDoor.Visible)
                 lblPickup.BackColor = DalteTor.TelmeMex.View.Properties.Settings.Default.FreightArrowLabelBackColorSelected;
 
-            if (PageCount == 5 && OSDOver == "OP-OSD-OVER")
+            if (PageCount == (int)GridColumn.DropPage && OSDOver == "OP-OSD-OVER")
             {
                 OSDOver = " ";
-                PageCount = 4;
+                PageCount = (int)GridColumn.CountAndWtPage;
                 EnablePage(PageCount);
             }
 
@@ -66,11 +66,11 @@ namespace DalteTor.UI.ChildForms
                     DialogResult retMsg = DialogResult.OK;
                     string strStatusMsg = string.Empty;
                     string strAlertProcessingMessage = string.Empty;
-                    int intCountMsg = dgBill.Rows[0].Cells[3].Value != null ? Convert.ToInt32(dgBill.Rows[0].Cells[3].Value) : 0;
+                    int intCountMsg = dgBill.Rows[0].Cells[(int)GridColumn.Diff].Value != null ? Convert.ToInt32(dgBill.Rows[0].Cells[(int)GridColumn.Diff].Value) : 0;
                     if (intCountMsg != 0 && !CloseMoveReasonCode.Contains("OP-OSD"))
                     {
                         string strUnitsGrtrThanMiscCount = intCountMsg > 0 ? "more than" : "less than";
-                        strStatusMsg = "Units in Bill count { " + dgBill.Rows[0].Cells[1].Value.ToString() + "} is " + strUnitsGrtrThanMiscCount + " Move count { " + dgBill.Rows[0].Cells[2].Value.ToString() + "}.Please click OK to continue or Cancel to make corrections.";
+                        strStatusMsg = "Units in Bill count { " + dgBill.Rows[0].Cells[(int)GridColumn.Bill].Value.ToString() + "} is " + strUnitsGrtrThanMiscCount + " Move count { " + dgBill.Rows[0].Cells[(int)GridColumn.Move].Value.ToString() + "}.Please click OK to continue or Cancel to make corrections.";
                         retMsg = mdi.ShowMsgDialog(strStatusMsg, "DockWorker", false, false, false);
 
                         if (retMsg == System.Windows.Forms.DialogResult.OK)
@@ -348,8 +348,8 @@ namespace DalteTor.UI.ChildForms
         private void btnEquipmentAdd_MouseUp(object sender, MouseEventArgs e)
         {
             int code = -1;
-            EquipQty = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[1].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[1].Value.ToString().Trim());
-            code = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[2].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[2].Value.ToString().Trim());
+            EquipQty = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentQty].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentQty].Value.ToString().Trim());
+            code = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentID].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentID].Value.ToString().Trim());
             DataRow row = dtEquipment.Rows.Find(code);
             if (EquipQty < 999 && row != null)
             {
@@ -367,8 +367,8 @@ namespace DalteTor.UI.ChildForms
         private void btnEquipmentSubtract_MouseUp(object sender, MouseEventArgs e)
         {
             int code = -1;
-            EquipQty = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[1].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[1].Value.ToString().Trim());
-            code = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[2].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[2].Value.ToString().Trim());
+            EquipQty = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentQty].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentQty].Value.ToString().Trim());
+            code = string.IsNullOrEmpty(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentID].Value.ToString()) ? 0 : Convert.ToInt32(dgEquipment.SelectedRows[0].Cells[(int)GridColumn.EquipmentID].Value.ToString().Trim());
             DataRow row = dtEquipment.Rows.Find(code);
             if (EquipQty > 0 && row != null)
             {
@@ -593,10 +593,10 @@ namespace DalteTor.UI.ChildForms
             {
                 waitPeriod = "4";
             }
-            int Sec = Convert.ToInt16(waitPeriod);
-            int Ms = (int)DateTime.Now.Subtract(_lastBarCodeCharReadTime).TotalSeconds;
+            int waitSeconds = Convert.ToInt16(waitPeriod);
+            int elapsedSeconds = (int)DateTime.Now.Subtract(_lastBarCodeCharReadTime).TotalSeconds;
 
-            if (Ms < Sec || txtBillNo.Text.Trim().Length < Sec)
+            if (elapsedSeconds < waitSeconds || txtBillNo.Text.Trim().Length < waitSeconds)
             {
                 return;
             }
@@ -1045,7 +1045,7 @@ namespace DalteTor.UI.ChildForms
         #region For Freight Attract Page
         private void tmrFreightAttract_Tick(object sender, EventArgs e)
         {
-            if (TimetoChangeFAPanel == intFADelaySec && PageCount ==2)
+            if (TimetoChangeFAPanel == intFADelaySec && PageCount ==(int)GridColumn.FreightPage)
             {
                 tmrFreightAttract.Stop();
                 NextButtonClick();

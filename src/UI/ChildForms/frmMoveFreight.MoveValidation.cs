@@ -527,7 +527,7 @@ namespace DalteTor.UI.ChildForms
             rbDoorTrailer.Checked = true;
             lblTlrBayDrop.Text = rbDoorTrailer.Checked ? "Trailer Selected" : "Bay Selected";
             btnNext.Enabled = dgCurrLocation.RowCount > 0 ? true : false;
-            btnBack.Enabled =  PageCount == 1 ? false : true;
+            btnBack.Enabled =  PageCount == (int)GridColumn.StartPage ? false : true;
 
             pnlSupervisorAlert.Visible = false;
             btnAlertSupervisor.Visible = false;

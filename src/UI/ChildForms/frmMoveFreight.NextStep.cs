@@ -32,9 +32,9 @@ namespace DalteTor.UI.ChildForms
 
             try
             {
-                string dataMessage = string.Empty;
+                string transactionStatus = string.Empty;
                 string isErrorOccurred = string.Empty;
-                string errExists = string.Empty;
+                string locationValid = string.Empty;
                 string type = string.Empty;
                 string drdate = string.Empty;
                 string weightRequiredPick = string.Empty;
@@ -44,10 +44,10 @@ namespace DalteTor.UI.ChildForms
                 string trailerNoPick = string.Empty;
                 string trailerNoDrop = string.Empty;
                 int myMoveID = 0;
-                int iOverFlag = 0;
+                int locationHandlingUnits = 0;
                 string transactionError = string.Empty;
 
-                if (PageCount == 1)
+                if (PageCount == (int)GridColumn.StartPage)
                 {
                     TimetoChangeFAPanel = 0;
                     tmrFreightAttract.Start();
@@ -57,7 +57,7 @@ namespace DalteTor.UI.ChildForms
                     tmrFreightAttract.Stop();
                 }
 
-                if (PageCount == 3 && pnlPickupDoor.Visible)
+                if (PageCount == (int)GridColumn.PickUpPage && pnlPickupDoor.Visible)
                 {
                     
                     if ((BillID != 0) &&
@@ -70,7 +70,7 @@ namespace DalteTor.UI.ChildForms
                         type = rbTrailer.Checked ? "T" : "B";
 
                         dt = moveFreightPresenter.validateMoveLocation(ref isErrorOccurred, BillID, txtPickupDoor.Text, type,
-                                                                       "PICK", ref errExists, ref iOverFlag,
+                                                                       "PICK", ref locationValid, ref locationHandlingUnits,
                                                                        ref weightRequiredPick, ref originalLocationFlag, ref trailerNoPick);
                     }
                     else if (txtPickupDoor.Text == string.Empty || Convert.ToInt32(txtPickupDoor.Text) <= 0)
@@ -81,11 +81,11 @@ namespace DalteTor.UI.ChildForms
                         return;
                     }
 
-                    if (isErrorOccurred == "Y" || errExists == "N")
+                    if (isErrorOccurred == "Y" || locationValid == "N")
                     {
                         txtPickupDoor.Focus();
                         txtPickupDoor.SelectAll();
-                        PageCount = 2;
+                        PageCount = (int)GridColumn.FreightPage;
                         if (dt.Rows[0]["CODE"].ToString() == "FMA0003")
                         {
                             mdi.ShowMsgDialog(ErrorCodes.GetErrorDescription("FMA0003").ToString(), "Dockworker", true, false, false);
@@ -191,7 +191,7 @@ namespace DalteTor.UI.ChildForms
                                         ? "PU " + txtPickupDoor.Text + "-" +
                                         new string(TrailerNoPick.Reverse().Take(6).Reverse().ToArray())
                                         : "PU " + txtPickupDoor.Text + "-BAY";
-                                    HandlingUnitsDB = iOverFlag;
+                                    HandlingUnitsDB = locationHandlingUnits;
                                     WeightRequired = weightRequiredPick;
                                     if (WeightRequired != "N")
                                     {
@@ -286,7 +286,7 @@ namespace DalteTor.UI.ChildForms
                                 ? "PU " + txtPickupDoor.Text + "-" +
                                 new string(TrailerNoPick.Reverse().Take(6).Reverse().ToArray())
                                 : "PU " + txtPickupDoor.Text + "-BAY";
-                        HandlingUnitsDB = iOverFlag;
+                        HandlingUnitsDB = locationHandlingUnits;
 
                         WeightRequired = weightRequiredPick;
                         txtWt.Text = "0";
@@ -327,9 +327,9 @@ namespace DalteTor.UI.ChildForms
                         IsOriginalPickUpLocation = originalLocationFlag == "Y" ? true : false;
                     }
                 }
-                else if (PageCount != 3)
+                else if (PageCount != (int)GridColumn.PickUpPage)
                 {
-                    if (PageCount == 4 && pnlCntNwt.Visible)
+                    if (PageCount == (int)GridColumn.CountAndWtPage && pnlCntNwt.Visible)
                     {
                         OSDOver = " ";
                         if (ExtractnumericfromString(txtUnits.Text) >= HandlingUnitsDB)
@@ -366,7 +366,7 @@ namespace DalteTor.UI.ChildForms
                             txtWt.Text = "0";
                             return;
                         }
-                        else if (WeightRequired == "Y" && Convert.ToInt32(ExtractnumericfromString(txtWt.Text)) <= 0)
+                        else if (WeightRequired == "Y" && ExtractnumericfromString(txtWt.Text) <= 0)
                         {
                             //if new freight move instead of my move
                             if (MoveID != 0)
@@ -419,7 +419,7 @@ namespace DalteTor.UI.ChildForms
                         }
                         else
                         {
-                            if (WeightRequired == "N" && Convert.ToInt32(ExtractnumericfromString(txtWt.Text)) > 0 && MoveID > 0)
+                            if (WeightRequired == "N" && ExtractnumericfromString(txtWt.Text) > 0 && MoveID > 0)
                             {
                                 btnSameUnit.Visible = false;
                                 btnNoWgt.Visible = false;
@@ -429,7 +429,7 @@ namespace DalteTor.UI.ChildForms
                                 txtRawWt.Text = string.Empty;
                                 return;
                             }
-                            else if (Convert.ToInt32(ExtractnumericfromString(txtWt.Text)) > 6000)
+                            else if (ExtractnumericfromString(txtWt.Text) > 6000)
                             {
                                 lblCntWtMsg.Text = "Weight should not be more than 6000.";
                                 lblCntWtMsg.Visible = true;
@@ -452,7 +452,7 @@ namespace DalteTor.UI.ChildForms
                     }
                 }
 
-                if (PageCount == 2)
+                if (PageCount == (int)GridColumn.FreightPage)
                 {
                     lblPickUpDoorMsg.Visible = true;
                     if (lblPickUpDoorMsg.Text == "")
@@ -461,7 +461,7 @@ namespace DalteTor.UI.ChildForms
                     }
                 }
 
-                if (PageCount == 4)
+                if (PageCount == (int)GridColumn.CountAndWtPage)
                 {
                     lblDropDoorMsg.Visible = true;
                     if (lblDropDoorMsg.Text == "")
@@ -470,14 +470,14 @@ namespace DalteTor.UI.ChildForms
                     }
                 }
 
-                if (PageCount != 5)
+                if (PageCount != (int)GridColumn.DropPage)
                 {
                     PageCount += 1;
                 }
 
                 SetTimestamp();
 
-                if (PageCount == 5 && pnlDrop.Visible)
+                if (PageCount == (int)GridColumn.DropPage && pnlDrop.Visible)
                 {
                     if ((BillID != 0) && (txtDoorNo.Text != string.Empty) &&
                         (int.TryParse(txtDoorNo.Text, out int dropDoorNo) && dropDoorNo > 0))
@@ -498,15 +498,15 @@ namespace DalteTor.UI.ChildForms
                                 return;
                             }
                         dt = moveFreightPresenter.validateMoveLocation(ref isErrorOccurred, BillID, txtDoorNo.Text,
-                                                                       type, "DROP", ref errExists, ref iOverFlag, ref weightRequiredDrop, ref redirectFriFlagDrop, ref trailerNoDrop);
+                                                                       type, "DROP", ref locationValid, ref locationHandlingUnits, ref weightRequiredDrop, ref redirectFriFlagDrop, ref trailerNoDrop);
 
-                        if (isErrorOccurred == "N" && errExists == "Y")
+                        if (isErrorOccurred == "N" && locationValid == "Y")
                         {
                             TrailerNoDrop = trailerNoDrop != null ? trailerNoDrop.Trim() : string.Empty;
                             objMoveFreighttype = GetMoveFreightTypeObject();
-                            dt = moveFreightPresenter.addMyMoveTransaction(ref dataMessage, BillID, ref myMoveID, ref transactionError, ref drdate, RedirectFriFlag);
+                            dt = moveFreightPresenter.addMyMoveTransaction(ref transactionStatus, BillID, ref myMoveID, ref transactionError, ref drdate, RedirectFriFlag);
                             
-                            if (dataMessage == "N")
+                            if (transactionStatus == "N")
                             {
                                 HandlingUnitsDB -= 1;
                                 GetBillDataForAMT("Y", "Y", "Y", "N", "N");
@@ -591,7 +591,7 @@ namespace DalteTor.UI.ChildForms
                             }
                             else if (dt.Rows[0]["CODE"].ToString() == "FMA0044")
                             {
-                                EnableRightPanel(5, false);
+                                EnableRightPanel((int)GridColumn.DropPage, false);
                                 lblDropDoorMsg.Text = ErrorCodes.GetErrorDescription("FMA0044").ToString();
                                 lblDropDoorMsg.Visible = true;
                             }

@@ -113,32 +113,32 @@ namespace DalteTor.UI.ChildForms
             // This is to enable the particular page based on pagecount.
             var colorSelected = Properties.Settings.Default.FreightArrowLabelBackColorSelected;
             var colorUnSelected = Properties.Settings.Default.FreightArrowLabelBackColorUnSelected;
-            pnlFreightBill.Visible = PageCount == 1;
-            pnlPickupDoor.Visible = PageCount == 3;
-            pnlFreightAttract.Visible = PageCount == 2;
-            pnlCntNwt.Visible = PageCount == 4;
-            pnlDrop.Visible = PageCount == 5;
-            pnlMaintenance.Visible = PageCount == 8;
-            pnlOSDEntry.Visible = PageCount == 7;
-            pnlFreightDimension.Visible = PageCount == 9;
-            lblStart.BackColor = (PageCount == 1) ? colorSelected : colorUnSelected;
-            lblPickup.BackColor = (PageCount == 3) ? colorSelected : colorUnSelected;
-            lblFreightAttract.BackColor = (PageCount == 2) ? colorSelected : colorUnSelected;
-            lblCount.BackColor = (PageCount == 4) ? colorSelected : colorUnSelected;
-            lblDrop.BackColor = (PageCount == 5) ? colorSelected : colorUnSelected;
+            pnlFreightBill.Visible = PageCount == (int)GridColumn.StartPage;
+            pnlPickupDoor.Visible = PageCount == (int)GridColumn.PickUpPage;
+            pnlFreightAttract.Visible = PageCount == (int)GridColumn.FreightPage;
+            pnlCntNwt.Visible = PageCount == (int)GridColumn.CountAndWtPage;
+            pnlDrop.Visible = PageCount == (int)GridColumn.DropPage;
+            pnlMaintenance.Visible = PageCount == (int)GridColumn.MaintenancePage;
+            pnlOSDEntry.Visible = PageCount == (int)GridColumn.OSDEntryPage;
+            pnlFreightDimension.Visible = PageCount == (int)GridColumn.FreightDimensionPage;
+            lblStart.BackColor = (PageCount == (int)GridColumn.StartPage) ? colorSelected : colorUnSelected;
+            lblPickup.BackColor = (PageCount == (int)GridColumn.PickUpPage) ? colorSelected : colorUnSelected;
+            lblFreightAttract.BackColor = (PageCount == (int)GridColumn.FreightPage) ? colorSelected : colorUnSelected;
+            lblCount.BackColor = (PageCount == (int)GridColumn.CountAndWtPage) ? colorSelected : colorUnSelected;
+            lblDrop.BackColor = (PageCount == (int)GridColumn.DropPage) ? colorSelected : colorUnSelected;
             pnlLocOverride.Visible = false;
             lblLOBWarning.Visible = (pnlFreightAttract.Visible && IsLOB == "Y") ? true : lblLOBWarning.Visible;
             EnableRightPanel(PageCount);
-            if (PageCount == 2)
+            if (PageCount == (int)GridColumn.FreightPage)
             {
             }
-            else if (PageCount == 3)
+            else if (PageCount == (int)GridColumn.PickUpPage)
             {
                 txtUnits.Text = "1";
                 txtPickupDoor.Focus();
                 btnReviewWt.Visible = (MoveID != 0);
             }
-            else if (PageCount == 4)
+            else if (PageCount == (int)GridColumn.CountAndWtPage)
             {
                 txtRawWt.Focus();
                 OSDOver = " ";
@@ -146,7 +146,7 @@ namespace DalteTor.UI.ChildForms
                 btnSameUnit.Visible = false;
                 IsNoWgt = false;
             }
-            else if (PageCount == 5)
+            else if (PageCount == (int)GridColumn.DropPage)
             {
                 txtDoorNo.Focus();
                
@@ -155,25 +155,25 @@ namespace DalteTor.UI.ChildForms
                  txtDoorNo.Text=string.Empty;
                 }
             }
-            btnFinish.Enabled = (MoveID != 0 && PageCount == 3) ;
+            btnFinish.Enabled = (MoveID != 0 && PageCount == (int)GridColumn.PickUpPage) ;
         }
         private void EnableRightPanel(int PageCount, bool IsSpBay = false)
         {
 
-            pnlRightFreightBill.Visible = (PageCount == 1 || PageCount == 2);
-            btnFreightBill.ForeColor = (PageCount == 1 || PageCount == 2) ? Color.Blue : Color.Black;
+            pnlRightFreightBill.Visible = (PageCount == (int)GridColumn.StartPage || PageCount == (int)GridColumn.FreightPage);
+            btnFreightBill.ForeColor = (PageCount == (int)GridColumn.StartPage || PageCount == (int)GridColumn.FreightPage) ? Color.Blue : Color.Black;
             if (IsSpBay == false)
             {
-                pnlCurrLocation.Visible = (PageCount == 3 || PageCount == 4);
-                btnCurrentLocations.ForeColor = (PageCount == 3 || PageCount == 4) ? Color.Blue : Color.Black;
-                pnlDropLocations.Visible = PageCount == 5;
-                btnDropLocation.ForeColor = (PageCount == 5) ? Color.Blue : Color.Black;
+                pnlCurrLocation.Visible = (PageCount == (int)GridColumn.PickUpPage || PageCount == (int)GridColumn.CountAndWtPage);
+                btnCurrentLocations.ForeColor = (PageCount == (int)GridColumn.PickUpPage || PageCount == (int)GridColumn.CountAndWtPage) ? Color.Blue : Color.Black;
+                pnlDropLocations.Visible = PageCount == (int)GridColumn.DropPage;
+                btnDropLocation.ForeColor = (PageCount == (int)GridColumn.DropPage) ? Color.Blue : Color.Black;
                 pnlSpBay.Visible = false;
-                if (PageCount == 3)
+                if (PageCount == (int)GridColumn.PickUpPage)
                 {
                     rbTrailer.Enabled = true;
                 }
-                else if (PageCount == 5)
+                else if (PageCount == (int)GridColumn.DropPage)
                 {
                     rbDoorTrailer.Enabled = true;
                 }
@@ -181,13 +181,13 @@ namespace DalteTor.UI.ChildForms
             else
             {
                 pnlSpBay.Visible = true;
-                if (PageCount == 3)
+                if (PageCount == (int)GridColumn.PickUpPage)
                 {
                     rbTrailer.Enabled = false;
                     rbTrailer.Checked = false;
                     rbBay.Checked = true;
                 }
-                else if (PageCount == 5)
+                else if (PageCount == (int)GridColumn.DropPage)
                 {
                     rbDoorTrailer.Enabled = false;
                     rbDoorTrailer.Checked = false;
@@ -458,7 +458,7 @@ namespace DalteTor.UI.ChildForms
             objMoveFreightType.PicklocationType = rbTrailer.Checked ? "T" : "B";
             objMoveFreightType.PickTimestamp = PickupTimestamp.ToString();
             objMoveFreightType.Reasoncode = OSDOver;
-            objMoveFreightType.Weight = txtWt.Text != string.Empty ? Convert.ToInt32(ExtractnumericfromString(txtWt.Text)) : 0;
+            objMoveFreightType.Weight = txtWt.Text != string.Empty ? ExtractnumericfromString(txtWt.Text) : 0;
             objMoveFreightType.WeightTimestamp = CntWtimestamp.ToString();
             strrawWt = (txtWt.Text != string.Empty) ? (txtWt.Text.Length == 4) ? " G    " + txtWt.Text + " lb" : " G     " + txtWt.Text + " lb" : " G     " + txtWt.Text + " lb";
             objMoveFreightType.rawWeight = (txtRawWt.Text == string.Empty && txtWt.Text != "0") ? strrawWt : txtRawWt.Text;

@@ -91,7 +91,7 @@ namespace DalteTor.UI.ChildForms
             }
             else
             {
-                EnablePage(8);
+                EnablePage((int)GridColumn.MaintenancePage);
             }
         }
 
@@ -283,7 +283,7 @@ namespace DalteTor.UI.ChildForms
                 {
                     if (validationMessage.Trim() == string.Empty || validationMessage.Trim() == MovefreightViewErrorCodes.FMA0040)
                     {
-                        if ((pnlLocOverride.Visible == false) && (MoveID != 0) && (PageCount == 3))
+                        if ((pnlLocOverride.Visible == false) && (MoveID != 0) && (PageCount == (int)GridColumn.PickUpPage))
                         {
                             TotalHandlingUnits = 0;
                             GetEquipmentDataTable();
@@ -291,7 +291,7 @@ namespace DalteTor.UI.ChildForms
                             BindLocationData();
                             BindBillData();
                             pnlPickupDoor.Visible = false;
-                            pnlFinish.Visible = ((MoveID != 0) && (PageCount == 3)) ? true : false;
+                            pnlFinish.Visible = ((MoveID != 0) && (PageCount == (int)GridColumn.PickUpPage)) ? true : false;
                             
                             if (pnlFinish.Visible)
                             {
@@ -357,7 +357,7 @@ namespace DalteTor.UI.ChildForms
 
         private void MoveFreightFormLoad()
         {
-            PageCount = 1;
+            PageCount = (int)GridColumn.StartPage;
             PoisonFlag = false;
             InhaleFlag = false;
             pnlFinish.Visible = false;
@@ -449,9 +449,9 @@ namespace DalteTor.UI.ChildForms
         {
             EnablePanelMsg(false);
 
-            if (PageCount != 3 || (PageCount == 3 && MoveID == 0))
+            if (PageCount != (int)GridColumn.PickUpPage || (PageCount == (int)GridColumn.PickUpPage && MoveID == 0))
             {
-                if(PageCount != 1)
+                if(PageCount != (int)GridColumn.StartPage)
                 {
                     PageCount--;
                 }
@@ -464,7 +464,7 @@ namespace DalteTor.UI.ChildForms
                 }
             }
 
-            if(PageCount == 4)
+            if(PageCount == (int)GridColumn.CountAndWtPage)
             {
                 lblPickUpDoorMsg.Visible = true;
                 lblPickUpDoorMsg.Text = dimensionRequiredMessage;
@@ -482,7 +482,7 @@ namespace DalteTor.UI.ChildForms
             StepsAfterDropOrFinish();
             mdi.SetScaleImage();
 
-            if (PageCount != 3 || (PageCount == 3 && MoveID == 0))
+            if (PageCount != (int)GridColumn.PickUpPage || (PageCount == (int)GridColumn.PickUpPage && MoveID == 0))
             {
                 btnBack.Enabled = true;
             }
@@ -591,7 +591,7 @@ namespace DalteTor.UI.ChildForms
             TotalRecordsSpBay = 0;
             startIndexSpBay = 0;
             BindSpBayData();
-            EnableRightPanel(3, true);
+            EnableRightPanel((int)GridColumn.PickUpPage, true);
         }
         #endregion
 
@@ -861,7 +861,7 @@ namespace DalteTor.UI.ChildForms
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            if (PageCount != 9)
+            if (PageCount != (int)GridColumn.FreightDimensionPage)
             {
                 this.Hide();
             }

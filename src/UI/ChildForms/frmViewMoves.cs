@@ -707,7 +707,7 @@ namespace DalteTor.UI.ChildForms
                 {
                     frmMoveFreight freightForm = null;
                     freightForm = (frmMoveFreight)global::TelmeMex.frmMain.IsFormAlreadyOpen(typeof(frmMoveFreight));
-                    this.btnFreight.Enabled = (freightForm != null && freightForm.PageCount == 1) ? true : false;
+                    this.btnFreight.Enabled = (freightForm != null && freightForm.PageCount == (int)frmMoveFreight.GridColumn.StartPage) ? true : false;
                     this.btnBill.Enabled = true;
                     this.btnHistory.Enabled = true;
                     this.cbGridDetails.Enabled = true;
