@@ -83,7 +83,7 @@ namespace DalteTor.TelmeMex.Presenters
         {
             int total;
             DataTable table = Rows(out status, 1, 0, null, null, out total,
-                "SELECT c.flagcode, f.isalert, to_char(f.updatetimestamp, " + TimestampText + ") AS charupdatetimestamp" +
+                "SELECT c.flagcode, f.isalert, to_char(f.updatetimestamp, " + TimestampFormat + ") AS charupdatetimestamp" +
                 " FROM billflag f JOIN flagcode c ON c.id = f.flagcodeid WHERE f.billid = @p0 AND f.flagcodeid = @p1", billId, flagRefId);
             return status == "Y" && table.Rows[0]["CODE"].ToString() == "FMA0007" ? Error(out status, "FMA0004", "Row Not Found.") : table;
         }
@@ -100,7 +100,7 @@ namespace DalteTor.TelmeMex.Presenters
                     return SessionGone(out status);
                 }
                 if (DataAccess.Execute("DELETE FROM billflag WHERE billid = @p0 AND flagcodeid = @p1 AND isalert = 'Y'" +
-                    " AND to_char(updatetimestamp, " + TimestampText + ") = @p2", billId, flagRefId, charUpdateTimestamp ?? string.Empty) == 0)
+                    " AND to_char(updatetimestamp, " + TimestampFormat + ") = @p2", billId, flagRefId, charUpdateTimestamp ?? string.Empty) == 0)
                 {
                     return Error(out status, "FMA0004", "Row Not Found.");
                 }

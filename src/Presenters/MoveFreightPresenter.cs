@@ -536,7 +536,7 @@ namespace DalteTor.TelmeMex.Presenters
                     return SessionGone(out status);
                 }
                 DataTable rows = DataAccess.Fill(
-                    "SELECT e.id AS moveequipid, c.shortdescription, e.quantity, to_char(e.updatetimestamp, " + TimestampText + ") AS charupdatetimestamp," +
+                    "SELECT e.id AS moveequipid, c.shortdescription, e.quantity, to_char(e.updatetimestamp, " + TimestampFormat + ") AS charupdatetimestamp," +
                     " e.moveid, c.sortorder FROM moveequipment e JOIN equipmentcode c ON c.id = e.equipmentcodeid WHERE e.moveid = @p0 ORDER BY c.sortorder", moveId);
                 if (rows.Rows.Count == 0)
                 {
@@ -613,7 +613,7 @@ namespace DalteTor.TelmeMex.Presenters
                     return SessionGone(out status);
                 }
                 if (DataAccess.Execute("UPDATE movedetail SET weight = 0, rawweight = '' WHERE id = @p0 AND weight > 0" +
-                    " AND to_char(updatetimestamp, " + TimestampText + ") = @p1", (int)moveDetailId, charUpdateTimestamp ?? string.Empty) == 0)
+                    " AND to_char(updatetimestamp, " + TimestampFormat + ") = @p1", (int)moveDetailId, charUpdateTimestamp ?? string.Empty) == 0)
                 {
                     return Error(out status, "FMA0004", "Weight not found.");
                 }

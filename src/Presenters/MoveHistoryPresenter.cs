@@ -84,7 +84,7 @@ namespace DalteTor.TelmeMex.Presenters
                 }
                 DataTable rows = DataAccess.Fill(
                     "SELECT d.id, l.locationdisplay, d.units AS unitquantity, d.weight, d.updatetimestamp, 0 AS offset," +
-                    " f.forkliftid AS liftcode, o.name AS profilename, to_char(d.updatetimestamp, " + TimestampText + ") AS charupdatetimestamp" +
+                    " f.forkliftid AS liftcode, o.name AS profilename, to_char(d.updatetimestamp, " + TimestampFormat + ") AS charupdatetimestamp" +
                     " FROM movedetail d JOIN locationview l ON l.id = d.droplocationid JOIN forklift f ON f.id = d.forkliftid" +
                     " JOIN operator o ON o.id = d.profileid" +
                     " WHERE d.moveid = @p0 AND (d.id = @p1 OR @p1 = 0) AND d.weight > 0 ORDER BY d.id", moveId, moveDetailId);

@@ -43,7 +43,7 @@ namespace DalteTor.TelmeMex.Presenters
             totalRecords = 0;
             return Rows(ref status, pageIndex, pageSize, sortColumn, sortDirection, ref totalRecords,
                 "SELECT e.id, b.billnumber, lpad(l.doornumber::text, 5, '0') AS locationnumber, e.exceptioncode, e.packagetype," +
-                " e.description, e.pieces, e.status, to_char(e.updatetimestamp, " + TimestampText + ") AS charupdatetimestamp" +
+                " e.description, e.pieces, e.status, to_char(e.updatetimestamp, " + TimestampFormat + ") AS charupdatetimestamp" +
                 " FROM osdexport e JOIN bill b ON b.id = e.billid JOIN location l ON l.id = e.locationid" +
                 " WHERE (e.id = @p0 OR @p0 = 0) AND (b.billnumber = @p1 OR @p1 IN ('', '*')) ORDER BY e.id",
                 exportId, (billNumber ?? string.Empty).Replace("-", string.Empty).Trim());

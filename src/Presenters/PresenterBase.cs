@@ -15,7 +15,7 @@ namespace DalteTor.TelmeMex.Presenters
         /// <summary>
         /// A timestamp as a text the screens hand back to say which version of a row they saw.
         /// </summary>
-        protected const string TimestampText = "'YYYY-MM-DD-HH24.MI.SS.US'";
+        protected const string TimestampFormat = "'YYYY-MM-DD-HH24.MI.SS.US'";
 
         private const string SessionSql =
             "SELECT s.id AS sessionid, s.pin AS sessionpin, o.id AS profileid, o.operatorid, o.name AS operatorname," +

@@ -20,18 +20,17 @@ namespace DalteTor.UI.ChildForms
 
         private void CloseMove()
         {
-            WaitCursor waitCursor = new WaitCursor();
-            try
+            using (new WaitCursor())
             {
                 if (MoveID != 0)
                 {
                     string strMessage = string.Empty;
                     try
                     {
-                        string moveorBill = string.Empty;
+                        string status = string.Empty;
                         string closemovecode = CloseMoveReasonCode != null && CloseMoveReasonCode.Trim() != string.Empty ? "OP-OSD" : string.Empty;
-                        DataTable dt = moveFreightPresenter.closeMove(objLoginType, out moveorBill, MoveID, HasLoosePieces, CloseMoveReasonCode, closemovecode);
-                        if (moveorBill == "N")
+                        DataTable dt = moveFreightPresenter.closeMove(objLoginType, out status, MoveID, HasLoosePieces, CloseMoveReasonCode, closemovecode);
+                        if (status == "N")
                         {
                             Close();
                             mdi.ShowMoveFreight();
@@ -145,13 +144,6 @@ namespace DalteTor.UI.ChildForms
                     }
                 }
             }
-            finally
-            {
-                if (waitCursor != null)
-                {
-                    waitCursor.Dispose();
-                }
-            }
         }
 
 
@@ -201,12 +193,12 @@ namespace DalteTor.UI.ChildForms
                 string strMessage = string.Empty;
                 try
                 {
-                    string moveorBill = string.Empty;
+                    string status = string.Empty;
                     
                     foreach (var item in AllAddedFlags)
                     {
-                        DataTable dt = moveFreightPresenter.addBillFlag(objLoginType, ref moveorBill, BillID, Convert.ToInt32(item), "Y", "Y");
-                        if (moveorBill == "Y")
+                        DataTable dt = moveFreightPresenter.addBillFlag(objLoginType, ref status, BillID, Convert.ToInt32(item), "Y", "Y");
+                        if (status == "Y")
                         {
                             mdi.ShowMsgDialog("Unknown Error. Please contact Help Desk if error continues. " + dt.Rows[0]["HELPMESSAGE"].ToString(), "Dockworker", false, false, false);
                         }
@@ -259,12 +251,12 @@ namespace DalteTor.UI.ChildForms
                 string strMessage = string.Empty;
                 try
                 {
-                    string moveorBill = string.Empty;
+                    string status = string.Empty;
 
                     int iTotalRecordCount = 0;
-                    DataTable dt = billPresenter.getBillInventoryLocation(out moveorBill, 1, MaxPageSize, "ID", "ASC", out iTotalRecordCount, Convert.ToInt32(BillID));
+                    DataTable dt = billPresenter.getBillInventoryLocation(out status, 1, MaxPageSize, "ID", "ASC", out iTotalRecordCount, BillID);
                     
-                    if (dt != null && moveorBill == "N")
+                    if (dt != null && status == "N")
                     {
                         this.dgLocation.RowTemplate.Height = 75;
                         foreach (DataRow row in dt.Rows)
@@ -358,10 +350,10 @@ namespace DalteTor.UI.ChildForms
                 string strMessage = string.Empty;
                 try
                 {
-                    string moveorBill = string.Empty;
+                    string status = string.Empty;
                     int iTotalRecordCount = 0;
                     DataTable dt = null;
-                    dt = OSDpresenter.getOSDbillExports(out moveorBill, 1, 15, "ID", "ASC", out iTotalRecordCount, 0, -1, txtBillNo.Text, "*", "*", "*", "*", "*", "*", "*", "*", "0001-01-01", "0001-01-01");
+                    dt = OSDpresenter.getOSDbillExports(out status, 1, 15, "ID", "ASC", out iTotalRecordCount, 0, -1, txtBillNo.Text, "*", "*", "*", "*", "*", "*", "*", "*", "0001-01-01", "0001-01-01");
                     try
                     {
                         if (dt.Rows.Count > 0)
@@ -385,9 +377,9 @@ namespace DalteTor.UI.ChildForms
                     catch (Exception)
                     {
                     }
-                    if (dt != null && moveorBill == "N")
+                    if (dt != null && status == "N")
                     {
-                        this.dgOSD.DataSource = (DataTable)dt;
+                        this.dgOSD.DataSource = dt;
                     }
                     else
                     {
@@ -486,21 +478,21 @@ namespace DalteTor.UI.ChildForms
         private DataTable GetReasonDataTable()
         {
             DataTable dt = null;
-            string moveorBill = string.Empty;
+            string status = string.Empty;
             string strMessage = string.Empty;
             int iTotalRecordCount = 0;
             try
             {
                 if (OSDOver == "OP-OSD-OVER")
                 {
-                    dt = moveFreightPresenter.GetReasonCodes(out moveorBill, 1, 100, "ID", "ASC", out iTotalRecordCount, "Y", 0, "OP-OSD", "OSD-OVER");
+                    dt = moveFreightPresenter.GetReasonCodes(out status, 1, 100, "ID", "ASC", out iTotalRecordCount, "Y", 0, "OP-OSD", "OSD-OVER");
                 }
                 else if(CloseMoveReasonCode == "OP-OSD-SHORT")
                 {
-                    dt = moveFreightPresenter.GetReasonCodes(out moveorBill, 1, 100, "ID", "ASC", out iTotalRecordCount, "Y", 0, "OP-OSD", "OSD-SHORT");
+                    dt = moveFreightPresenter.GetReasonCodes(out status, 1, 100, "ID", "ASC", out iTotalRecordCount, "Y", 0, "OP-OSD", "OSD-SHORT");
                 }
 
-                if (moveorBill == "Y")
+                if (status == "Y")
                 {
                     dt = null;
                 }
@@ -540,7 +532,7 @@ namespace DalteTor.UI.ChildForms
         {
             if (!string.IsNullOrEmpty(txtBillNo.Text) && UnMaskBillNo.Length == 10)
             {
-                DataRow currentUser;
+                DataRow bringBackCodesRule;
                 string strMessage = string.Empty;
                 try
                 {
@@ -550,8 +542,8 @@ namespace DalteTor.UI.ChildForms
                     {
                         
                         // for bring back change
-                        currentUser = objLoginType.dtRuleCodeValuesBySetDWLOD.Select("LONGCODE like '%DW-BBC-REVIV-CD%'").First();
-                        valid_BBC_Codes = currentUser["VALUEALPHA"].ToString().Trim();
+                        bringBackCodesRule = objLoginType.dtRuleCodeValuesBySetDWLOD.Select("LONGCODE like '%DW-BBC-REVIV-CD%'").First();
+                        valid_BBC_Codes = bringBackCodesRule["VALUEALPHA"].ToString().Trim();
                         if ( dt.Rows[0]["DESTINATIONFACILITYDISPLAYNAME"].ToString().Trim() == dt.Rows[0]["CURRENTFACILITYDISPLAYNAME"].ToString().Trim() && check_BBC_Codes(valid_BBC_Codes, dt.Rows[0]["LTLBRINGBACKCODE"].ToString().Trim()))
                         {
                             DialogResult Result = DialogResult.Cancel;
@@ -560,10 +552,10 @@ namespace DalteTor.UI.ChildForms
                             
                             if (Result == DialogResult.OK)
                             {
-                                string moveorBill = string.Empty;
+                                string status = string.Empty;
                                 int iBillID = Convert.ToInt32(dt.Rows[0]["BILLHEADERID"].ToString().Trim());
-                                DataTable dbResult = billPresenter.ReviveBill(out moveorBill, iBillID);
-                                if (moveorBill == "N")
+                                DataTable dbResult = billPresenter.ReviveBill(out status, iBillID);
+                                if (status == "N")
                                 {
                                     txtBillNo.Text = txtBillNo.Text.Replace("-", "");
                                     
@@ -624,12 +616,11 @@ namespace DalteTor.UI.ChildForms
                 }
             }
         }
-        private bool check_BBC_Codes(string valid_BBC_Codes, string p)
+        private bool check_BBC_Codes(string valid_BBC_Codes, string bringBackCode)
         {
-            var re = valid_BBC_Codes;
-            foreach (string code in re.Split(','))
+            foreach (string code in valid_BBC_Codes.Split(','))
             {
-                if(code.ToString() == p)
+                if(code == bringBackCode)
                 {
                     return true;
                 }

@@ -9,8 +9,8 @@ using TelmeMex.View;
 namespace DalteTor.UI.ChildForms
 {
     /// <summary>
-    /// The members of the move form that the other parts use and no part declares:
-    /// construction, the session objects of the view interfaces, the wizard state and the shared helpers.
+    /// The move form's construction, the session objects of the view interfaces, the wizard state
+    /// and the shared helpers.
     /// </summary>
     public partial class frmMoveFreight
     {

@@ -388,7 +388,7 @@ namespace DalteTor.UI.ChildForms
             using (global::TelmeMex.View.CommonShared.WaitCursor waitCursor = new global::TelmeMex.View.CommonShared.WaitCursor())
             {
                 DataTable dt = null;
-                string strValidMoveClose = string.Empty;
+                string exitBayStatus = string.Empty;
                 string strMessage = string.Empty;
                 System.Windows.Forms.DialogResult result = System.Windows.Forms.DialogResult.Cancel;
                 if (ValidateBill())
@@ -400,9 +400,9 @@ namespace DalteTor.UI.ChildForms
 
                         if (System.Windows.Forms.DialogResult.OK == result)
                         {
-                            dt = moveFreightPresenter.MoveBillToExitBay(ref strValidMoveClose, BillID, 1);
+                            dt = moveFreightPresenter.MoveBillToExitBay(ref exitBayStatus, BillID, 1);
 
-                            if (dt == null && strValidMoveClose == "N")
+                            if (dt == null && exitBayStatus == "N")
                             {
                                 this.Close();
                                 mdi.ShowMoveFreight();
@@ -544,8 +544,8 @@ namespace DalteTor.UI.ChildForms
                 string CurrLocation = dgCurrLocation.Rows[0].Cells[0].Value.ToString();
                 string DoorBay = CurrLocation.Substring(4).Trim();
                 txtPickupDoor.Text = CurrLocation.Substring(0, 3);
-                string Trailer = dgCurrLocation.Rows[0].Cells[3].Value.ToString();
-                if (Trailer.Contains(".0"))
+                string locationNumber = dgCurrLocation.Rows[0].Cells[3].Value.ToString();
+                if (locationNumber.Contains(".0"))
                 {
                     rbTrailer.Checked = true;
                     rbTrailer.BackColor = (rbTrailer.Checked ? SystemColors.Desktop :

@@ -51,13 +51,13 @@ namespace DalteTor.UI.ChildForms
                 lblOSDFinishMessage.Visible = true;
 
                 int PageSize = 15;
-                string errorUCX = string.Empty;
+                string status = string.Empty;
                 int totalRecordsCount = 0;
-                DataTable descCodes = OSDpresenter.getOSDpackageTypes(ref errorUCX, 1, PageSize, "SORTORDER", "ASC", ref totalRecordsCount, "Y");
+                DataTable packageTypes = OSDpresenter.getOSDpackageTypes(ref status, 1, PageSize, "SORTORDER", "ASC", ref totalRecordsCount, "Y");
 
-                if ((descCodes != null) && (errorUCX == "N"))
+                if ((packageTypes != null) && (status == "N"))
                 {
-                    PackageTypeDataTable = descCodes;
+                    PackageTypeDataTable = packageTypes;
                 }
 
                 if (pnlFinish.Visible)
@@ -641,7 +641,7 @@ namespace DalteTor.UI.ChildForms
 
             if (txtDoorNo.Text == "HAZ")
                 txtDoorNo.Text = "820";
-            else if (((txtDoorNo.Text).ToString() == "OSD") || ((txtDoorNo.Text).ToString() == "OS&D"))
+            else if ((txtDoorNo.Text == "OSD") || (txtDoorNo.Text == "OS&D"))
                 txtDoorNo.Text = "810";
             else
             {
@@ -657,7 +657,7 @@ namespace DalteTor.UI.ChildForms
                 }
             }
 
-            if (SearchSpBayData((txtDoorNo.Text).ToString()))
+            if (SearchSpBayData(txtDoorNo.Text))
             {
                 rbDoorBay.Checked = true;
                 lblTlrBayDrop.Text = (rbDoorTrailer.Checked) ? "Trailer Selected" : "Bay Selected";

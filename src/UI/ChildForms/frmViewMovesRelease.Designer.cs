@@ -68,8 +68,6 @@ namespace DalteTor.UI.ChildForms
             this.dgRelease.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgRelease.ColumnHeadersHeight = 54;
             this.dgRelease.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.dgRelease.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-});
             this.dgRelease.EnableHeadersVisualStyles = false;
             this.dgRelease.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
             this.dgRelease.Font = new System.Drawing.Font("Microsoft Sans Serif", 16.2F);
