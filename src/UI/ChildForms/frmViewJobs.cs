@@ -135,7 +135,7 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int jobID = Convert.ToInt32(dgActiveJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgActiveJobs.Rows[e.RowIndex].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 
@@ -172,7 +172,7 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int jobID = Convert.ToInt32(dgOpenJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgOpenJobs.Rows[e.RowIndex].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 
@@ -208,7 +208,7 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int jobID = Convert.ToInt32(dgClosedJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgClosedJobs.Rows[e.RowIndex].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 
@@ -245,7 +245,7 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    int jobID = Convert.ToInt32(dgHeldJobs.SelectedRows[0].Cells[(int)GridColumn.ID].Value);
+                    int jobID = Convert.ToInt32(dgHeldJobs.Rows[e.RowIndex].Cells[(int)GridColumn.ID].Value);
 
                     mdi = (frmMain)ParentForm;
 

@@ -614,7 +614,7 @@ namespace DalteTor.UI.ChildForms
             {
                 if (e.RowIndex >= 0)
                 {
-                    string proNumber = dgProNumber.SelectedRows[0].Cells[(int)GridColumn.ProNumber].Value.ToString();
+                    string proNumber = dgProNumber.Rows[e.RowIndex].Cells[(int)GridColumn.ProNumber].Value.ToString();
 
                     if (!string.IsNullOrEmpty(proNumber) && proNumber.Trim().Length == 11)
                     {

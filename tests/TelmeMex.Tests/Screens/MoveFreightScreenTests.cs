@@ -158,9 +158,10 @@ namespace TelmeMex.Tests.Screens
             Find<TextBox>(manifest, "txtID").Text = "12";
             Find<RadioButton>(manifest, "rdDoor").Checked = true;
             Pump();
+            MouseUp(Item(manifest, "tsBtnAttracted"));
             DataGridView bills = Find<DataGridView>(manifest, "dgProNumber");
             bills.Rows[0].Selected = true;
-            Invoke(bills, "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+            Invoke(bills, "OnCellClick", new DataGridViewCellEventArgs(0, 1));
             Until(() => Wizard.PageCount == 2);
             Assert.Equal("456-0001001", Find<Label>(Wizard, "lblBillNoHeader").Text);
             Assert.Equal("MODA TAPATIA", Find<Label>(Wizard, "lblConsigneeName").Text);

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DalteTor.TelmeMex.Services;
 using DalteTor.UI.ChildForms;
@@ -29,9 +28,9 @@ namespace TelmeMex.Tests.Screens
             Assert.Equal(new[] { "2", "1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
 
             grid.Rows[0].Selected = true;
-            Invoke(grid, "OnCellClick", new DataGridViewCellEventArgs(1, 0));
+            Invoke(grid, "OnCellClick", new DataGridViewCellEventArgs(1, 1));
             Pump();
-            Assert.Equal("STRIP TRAILER 534156", Find<Label>(Open<frmViewJobDetails>(), "lblDescription").Text);
+            Assert.Equal("LOAD TRAILER 284111 FOR GDL", Find<Label>(Open<frmViewJobDetails>(), "lblDescription").Text);
         }
 
         [Fact]
@@ -152,14 +151,6 @@ namespace TelmeMex.Tests.Screens
             }
             Assert.Null(Main);
             Assert.True(Login.Visible);
-        }
-
-        /// <summary>
-        /// A toolstrip item of a form (they are not controls).
-        /// </summary>
-        private static object Item(Form form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>

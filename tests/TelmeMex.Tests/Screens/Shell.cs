@@ -71,6 +71,14 @@ namespace TelmeMex.Tests.Screens
         }
 
         /// <summary>
+        /// A toolstrip item of a form (they are not controls).
+        /// </summary>
+        protected static object Item(Form form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
         /// Raises an event of a control the way the control itself does (its protected On... method).
         /// </summary>
         protected static void Invoke(object target, string method, EventArgs args)
