@@ -8,7 +8,7 @@ as_postgres() {
     if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else sudo -u postgres "$@"; fi
 }
 
-read -r version cluster status < <(pg_lsclusters --no-header | awk '{print $1, $2, $4; exit}')
+read -r version cluster port status < <(pg_lsclusters --no-header | awk '{print $1, $2, $3, $4; exit}')
 if [ -z "${version:-}" ]; then
     version=$(ls /usr/lib/postgresql | sort -n | tail -1)
     cluster=main
@@ -16,6 +16,11 @@ if [ -z "${version:-}" ]; then
     status=down
 fi
 if [ "$status" != online ]; then
+    # A socket lock left by a postmaster of a restored machine stops the start when its PID is now another process.
+    lock=/var/run/postgresql/.s.PGSQL.${port:-5432}.lock
+    if [ -f "$lock" ] && ! grep -qs postgres "/proc/$(head -1 "$lock")/comm"; then
+        as_postgres rm -f "$lock"
+    fi
     pg_ctlcluster "$version" "$cluster" start
 fi
 
