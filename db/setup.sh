@@ -16,9 +16,10 @@ if [ -z "${version:-}" ]; then
     status=down
 fi
 if [ "$status" != online ]; then
-    # A socket lock left by a postmaster of a restored machine stops the start when its PID is now another process.
+    # A socket lock left by a postmaster of a restored machine stops the start when its PID is now another process
+    # or the dead postmaster's zombie, whose cmdline is empty (the same rule pg_ctlcluster uses for postmaster.pid).
     lock=/var/run/postgresql/.s.PGSQL.${port:-5432}.lock
-    if [ -f "$lock" ] && ! grep -qs postgres "/proc/$(head -1 "$lock")/comm"; then
+    if [ -f "$lock" ] && ! grep -qs postgres "/proc/$(head -1 "$lock")/cmdline"; then
         as_postgres rm -f "$lock"
     fi
     pg_ctlcluster "$version" "$cluster" start
